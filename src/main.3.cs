@@ -6,9 +6,6 @@ using MySql.Data;
 using MySql.Data.MySqlClient;
 using WindowsFormsApplication1.Properties;
 using System.Drawing.Printing;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Windows.Forms;
 
 namespace WindowsFormsApplication1
 {

@@ -5,13 +5,12 @@ using System.Linq ;
 using System.Text ;
 using System.Windows.Forms ;
 using MySql.Data.MySqlClient ;
-using CrystalDecisions.Windows.Forms ;
-using CrystalDecisions.Shared ;
 namespace WindowsFormsApplication1
 {
     public partial class main : MetroFramework .Forms .MetroForm
     {
         string jQ ;
+        string mystring ;
         private string uniqueID ;
         string del_ProductID ;
         private string sec ;
@@ -281,6 +280,7 @@ namespace WindowsFormsApplication1
         public main(string xQ, string comboCompany, int id, int comp)
         {
             jQ =xQ;
+            mystring =xQ ;
             idComp =comp ;
             InitializeComponent (  ) ;
             comp_label .Text =comboCompany ;
