@@ -430,14 +430,14 @@ namespace WindowsFormsApplication1
              final_print obj_print = new final_print(print_values, customer_Name.Text, paidby.Text, dash_label_totalPrice.Text, dash_label_totalItems.Text);
              obj_print.ShowDialog();
              
-             // The labels are set back to "0" and total_i to 0 so the next sale starts fresh.
-             // clearList_Click also resets p, but this handler does not.
+             // The labels are set back to "0" and p and total_i to 0 so the next sale starts fresh.
              print_values.Clear();
              dash_Grid_addList.Rows.Clear();
              dash_label_totalItems.Text = "0";
              dash_label_totalPrice.Text = "0";
              customer_Name.Text = "";
              paidby.Text = "";
+             p = 0;
              total_i = 0;
          }
 
