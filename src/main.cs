@@ -333,9 +333,9 @@ namespace WindowsFormsApplication1
         void temp_load ( )
         {
             int org =int .Parse ( orignal_price .Text ) ;
-            int main =org /100;
+            int main =org ;
             int conc = int .Parse ( concession_textBorad .Text ) ;
-            main =main *conc;
+            main =main *conc /100;
             main =org -main ;
             after_concession .Text =main +"" ;
         }
