@@ -9,6 +9,8 @@ namespace WindowsFormsApplication1
             this.welcomePanel = new System.Windows.Forms.Panel();
             this.welcome = new MetroFramework.Controls.MetroLabel();
             this.name = new MetroFramework.Controls.MetroLabel();
+            this.metroLabel25 = new MetroFramework.Controls.MetroLabel();
+            this.dateNtime = new MetroFramework.Controls.MetroDateTime();
             this.dontchangePanel = new System.Windows.Forms.Panel();
             this.low_quantityProduct = new MetroFramework.Controls.MetroLabel();
             this.notiBtn = new MetroFramework.Controls.MetroButton();
@@ -90,8 +92,6 @@ namespace WindowsFormsApplication1
             this.metroLabel23 = new MetroFramework.Controls.MetroLabel();
             this.metroLabel24 = new MetroFramework.Controls.MetroLabel();
             this.text_product = new MetroFramework.Controls.MetroTextBox();
-            this.metroLabel25 = new MetroFramework.Controls.MetroLabel();
-            this.dateNtime = new MetroFramework.Controls.MetroDateTime();
             this.wishlist_btn = new MetroFramework.Controls.MetroButton();
             this.metroLabel26 = new MetroFramework.Controls.MetroLabel();
             this.gridview_wishlist = new System.Windows.Forms.DataGridView();
@@ -293,6 +293,19 @@ namespace WindowsFormsApplication1
             this.name.AutoSize = true;
             this.name.Location = new System.Drawing.Point(75, 6);
             this.name.Text = "User";
+            // 
+            // metroLabel25
+            // 
+            this.metroLabel25.AutoSize = true;
+            this.metroLabel25.Location = new System.Drawing.Point(480, 22);
+            this.metroLabel25.Text = "Date";
+            // 
+            // dateNtime
+            // 
+            this.dateNtime.CustomFormat = "M/d/yyyy";
+            this.dateNtime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dateNtime.Location = new System.Drawing.Point(520, 18);
+            this.dateNtime.Size = new System.Drawing.Size(120, 23);
             // 
             // dontchangePanel
             // 
@@ -792,11 +805,9 @@ namespace WindowsFormsApplication1
             this.metroPanel1.Controls.Add(this.metroLabel23);
             this.metroPanel1.Controls.Add(this.metroLabel24);
             this.metroPanel1.Controls.Add(this.text_product);
-            this.metroPanel1.Controls.Add(this.metroLabel25);
-            this.metroPanel1.Controls.Add(this.dateNtime);
             this.metroPanel1.Controls.Add(this.wishlist_btn);
             this.metroPanel1.Location = new System.Drawing.Point(10, 10);
-            this.metroPanel1.Size = new System.Drawing.Size(400, 140);
+            this.metroPanel1.Size = new System.Drawing.Size(400, 110);
             // 
             // metroLabel23
             // 
@@ -815,22 +826,9 @@ namespace WindowsFormsApplication1
             this.text_product.Location = new System.Drawing.Point(80, 30);
             this.text_product.Size = new System.Drawing.Size(250, 23);
             // 
-            // metroLabel25
-            // 
-            this.metroLabel25.AutoSize = true;
-            this.metroLabel25.Location = new System.Drawing.Point(0, 66);
-            this.metroLabel25.Text = "Date";
-            // 
-            // dateNtime
-            // 
-            this.dateNtime.CustomFormat = "M/d/yyyy";
-            this.dateNtime.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dateNtime.Location = new System.Drawing.Point(80, 63);
-            this.dateNtime.Size = new System.Drawing.Size(150, 23);
-            // 
             // wishlist_btn
             // 
-            this.wishlist_btn.Location = new System.Drawing.Point(80, 100);
+            this.wishlist_btn.Location = new System.Drawing.Point(80, 70);
             this.wishlist_btn.Size = new System.Drawing.Size(100, 28);
             this.wishlist_btn.Text = "Add";
             this.wishlist_btn.Click += new System.EventHandler(this.wishlist_btn_Click);
@@ -1811,6 +1809,8 @@ namespace WindowsFormsApplication1
             this.ClientSize = new System.Drawing.Size(1100, 700);
             this.Controls.Add(this.highlight_panel);
             this.Controls.Add(this.welcomePanel);
+            this.Controls.Add(this.metroLabel25);
+            this.Controls.Add(this.dateNtime);
             this.Controls.Add(this.dontchangePanel);
             this.Controls.Add(this.logout);
             this.Controls.Add(this.metroTabControl1);
