@@ -1515,20 +1515,20 @@ namespace WindowsFormsApplication1
             // 
             // Radio_searchyByID
             // 
-            this.Radio_searchyByID.AutoSize = true;
-            this.Radio_searchyByID.Location = new System.Drawing.Point(140, 8);
+            this.Radio_searchyByID.Location = new System.Drawing.Point(140, 6);
+            this.Radio_searchyByID.Size = new System.Drawing.Size(70, 24);
             this.Radio_searchyByID.Text = "ID";
             // 
             // Radio_SearchByName
             // 
-            this.Radio_SearchByName.AutoSize = true;
-            this.Radio_SearchByName.Location = new System.Drawing.Point(200, 8);
+            this.Radio_SearchByName.Location = new System.Drawing.Point(215, 6);
+            this.Radio_SearchByName.Size = new System.Drawing.Size(70, 24);
             this.Radio_SearchByName.Text = "Name";
             // 
             // Radio_SearchByBarcode
             // 
-            this.Radio_SearchByBarcode.AutoSize = true;
-            this.Radio_SearchByBarcode.Location = new System.Drawing.Point(270, 8);
+            this.Radio_SearchByBarcode.Location = new System.Drawing.Point(290, 6);
+            this.Radio_SearchByBarcode.Size = new System.Drawing.Size(90, 24);
             this.Radio_SearchByBarcode.Text = "Barcode";
             // 
             // metroPanel3
