@@ -14,12 +14,7 @@ namespace Tests
             using (var ui = new Ui())
             {
                 string user = null, company = null;
-                ui.On<Login>(login =>
-                {
-                    Type(login, "text_email", "admin@shop.local");
-                    Type(login, "text_password", "admin");
-                    Click(login, "btn_login");
-                });
+                ui.On<Login>(login => SignIn(login));
                 ui.On<main>(m =>
                 {
                     user = Text(m, "name");
@@ -52,9 +47,7 @@ namespace Tests
                 Click(ui.Login(), "logout");
                 var login = Application.OpenForms.OfType<Login>().Single();
                 Assert.Empty(Application.OpenForms.OfType<main>());
-                Type(login, "text_email", "admin@shop.local");
-                Type(login, "text_password", "admin");
-                Click(login, "btn_login");
+                SignIn(login);
                 Assert.Equal("Admin", Text(Application.OpenForms.OfType<main>().Single(), "name"));
             }
         }

@@ -69,10 +69,7 @@ namespace Tests
                 string today = DateTime.Now.ToString("M/d/yyyy");
                 Assert.Equal(new[] { "new TAX added", "new TAX added" }, ui.Messages);
                 Assert.Equal(new[] { new[] { "1", "5", today }, new[] { "2", "10", today } }, Rows(m, "sales_taxGrid"));
-                Type(m, "dash_Textox_ProductSearh", "111");
-                Click(m, "dash_btn_productSearch");
-                Type(m, "dash_quantity_ofProducts", "1");
-                Click(m, "dash_btn_gotoCon");
+                SaleTests.AddToCart(m, "111", "1");
                 Assert.Equal("10", Rows(m, "dash_Grid_addList")[0][8]);
             }
         }

@@ -7,7 +7,7 @@ namespace Tests
 {
     public class SaleTests
     {
-        static void AddToCart(WindowsFormsApplication1.main m, string barcode, string qty, string concession = "0", string pcs = "0", string rs = "0")
+        internal static void AddToCart(WindowsFormsApplication1.main m, string barcode, string qty, string concession = "0", string pcs = "0", string rs = "0")
         {
             Type(m, "dash_Textox_ProductSearh", barcode);
             Click(m, "dash_btn_productSearch");

@@ -67,10 +67,16 @@ namespace Tests
         {
             var login = new Login(Cs);
             login.Show();
+            SignIn(login, email, password);
+            return Application.OpenForms.OfType<main>().SingleOrDefault();
+        }
+
+        /// <summary>Types the e-mail and password into a Login window and clicks its button.</summary>
+        public static void SignIn(Form login, string email = "admin@shop.local", string password = "admin")
+        {
             Type(login, "text_email", email);
             Type(login, "text_password", password);
             Click(login, "btn_login");
-            return Application.OpenForms.OfType<main>().SingleOrDefault();
         }
 
         public static T Get<T>(Form form, string name)
