@@ -443,6 +443,7 @@ namespace WindowsFormsApplication1
 
          private void clearList_Click(object sender, EventArgs e)
          {
+             print_values.Clear();
              dash_Grid_addList.Rows.Clear();
              dash_label_totalItems.Text = "0";
              dash_label_totalPrice.Text = "0";

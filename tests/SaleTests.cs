@@ -60,6 +60,10 @@ namespace Tests
                 AddToCart(m, "111", "1");
                 Assert.Equal("100", Text(m, "dash_label_totalPrice"));
                 Assert.Equal("1", Text(m, "dash_label_totalItems"));
+                string[][] receipt = null;
+                ui.On<WindowsFormsApplication1.final_print>(f => { receipt = Rows(f, "grid_receipt"); f.Close(); });
+                Click(m, "dash_tile_print");
+                Assert.Equal(new[] { new[] { "Soap", "1", "100", "0", "0", "0", "100" } }, receipt);
             }
         }
 
