@@ -58,5 +58,6 @@ CREATE TABLE `wishlist` (
 );
 
 -- A new install's first login: admin@shop.local, password admin, for the company Shop.
-INSERT INTO `user` (`u_name`, `u_email`, `u_pass`, `u_contact`, `u_role`) VALUES ('Admin', 'admin@shop.local', 'admin', '0000', 'admin');
+-- u_pass holds the salt and PBKDF2 key that Login.hash_password makes of "admin".
+INSERT INTO `user` (`u_name`, `u_email`, `u_pass`, `u_contact`, `u_role`) VALUES ('Admin', 'admin@shop.local', 'WOuHRbTn31gJQlHsNq/Aig==:+r2NoV1ZG2pQNfB5xeQRAyYLES55rP49qFvHMAAmExI=', '0000', 'admin');
 INSERT INTO `company` (`c_name`, `c_contact`, `c_description`, `c_license`) VALUES ('Shop', '0000', 'The shop itself', '-');

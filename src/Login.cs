@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using MetroFramework.Forms;
@@ -41,16 +42,23 @@ namespace WindowsFormsApplication1
 
         private void btn_login_Click(object sender, EventArgs e)
         {
-            string q = "select `u_id` from `user` where `u_email`=@u_email and `u_pass`=@u_pass";
+            string q = "select `u_id`, `u_pass` from `user` where `u_email`=@u_email";
             MySqlConnection conn = new MySqlConnection(mystring);
             MySqlCommand cmd = new MySqlCommand(q, conn);
             cmd.Parameters.AddWithValue("@u_email", text_email.Text);
-            cmd.Parameters.AddWithValue("@u_pass", text_password.Text);
             cmd.CommandTimeout = 60;
             try
             {
                 conn.Open();
-                object id = cmd.ExecuteScalar();
+                object id = null;
+                MySqlDataReader reader = cmd.ExecuteReader();
+                while (reader.Read())
+                {
+                    if (check_password(text_password.Text, reader.GetString(1)))
+                    {
+                        id = reader.GetInt32(0);
+                    }
+                }
                 conn.Close();
                 if (id == null)
                 {
@@ -67,6 +75,34 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("Login Error :: " + ex.Message);
             }
+        }
+
+        /// <summary>
+        /// The password as u_pass keeps it: a new random salt and the password's PBKDF2 (SHA-256)
+        /// key, both in base64, joined by a colon.
+        /// </summary>
+        public static string hash_password(string password)
+        {
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+            {
+                random.GetBytes(salt);
+            }
+            return hash_password(password, salt);
+        }
+
+        static string hash_password(string password, byte[] salt)
+        {
+            using (Rfc2898DeriveBytes key = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+            {
+                return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(key.GetBytes(32));
+            }
+        }
+
+        static bool check_password(string password, string stored)
+        {
+            string[] parts = stored.Split(':');
+            return parts.Length == 2 && hash_password(password, Convert.FromBase64String(parts[0])) == stored;
         }
     }
 }

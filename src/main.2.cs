@@ -32,9 +32,9 @@ namespace WindowsFormsApplication1
                 conn.Open();
                 MySqlDataReader MyReader2;
                 MyReader2 = cmd.ExecuteReader();
+                comp_gridViewSearch.Rows.Clear();
                 if (MyReader2.HasRows)
                 {
-                    comp_gridViewSearch.Rows.Clear();
                     while (MyReader2.Read())
                     {
                         int row = comp_gridViewSearch.Rows.Add();
@@ -51,6 +51,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("Company Delete Error :: " + ex.Message);
             }
+            conn.Close();
         }
          private void search_userToDel()
          {
@@ -65,9 +66,9 @@ namespace WindowsFormsApplication1
                  conn.Open();
                  MySqlDataReader myreader;
                  myreader = cmd.ExecuteReader();
+                 user_searchDataGridView.Rows.Clear();
                  if (myreader.HasRows)
                  {
-                     user_searchDataGridView.Rows.Clear();
                      int row = 0;
                      while (myreader.Read())
                      {
@@ -85,6 +86,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("User Search Error LOL :: " + ex.Message);
              }
+             conn.Close();
          }
 
 
@@ -128,6 +130,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Update Error >> USER :: " + ex.Message);
              }
+             conn.Close();
          }
 
          // COMPANY PANEL
@@ -169,6 +172,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Update Error >> Company :: " + ex.Message);
              }
+             conn.Close();
          }
 
          // EDIT/Delete PRODUCT UPdATE
@@ -217,6 +221,7 @@ namespace WindowsFormsApplication1
                  {
                      MessageBox.Show("Update Error >> Company :: " + ex.Message);
                  }
+                 conn.Close();
          }
 
         // COMPANY REMOVE PANEL
@@ -252,6 +257,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Company Delete Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
 
@@ -286,6 +292,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("User : Delete Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
         // COMPANY REMOVED
@@ -354,12 +361,12 @@ namespace WindowsFormsApplication1
          }
 
          /// <summary>
-         /// Returns 0 when there is no instock row or the query fails. If there are several rows,
-         /// the last one read wins. Column 2 of instock is taken as the quantity.
+         /// Returns 0 when there is no instock row, and null when the query fails. If there are
+         /// several rows, the last one read wins. Column 2 of instock is taken as the quantity.
          /// </summary>
-         private int getMeQuantity_(string id)
+         private int? getMeQuantity_(string id)
          {
-             int qty = 0;
+             int? qty = 0;
              string psearch;
              psearch = "select * from `instock` where `s_p_id`=@s_p_id";
              MySqlConnection conn = new MySqlConnection(mystring);
@@ -386,7 +393,9 @@ namespace WindowsFormsApplication1
              catch (Exception ex)
              {
                  MessageBox.Show("Product Delete InStock Error :: " + ex.Message);
+                 qty = null;
              }
+             conn.Close();
              return qty;
          }
 
@@ -403,8 +412,8 @@ namespace WindowsFormsApplication1
                  String p_name = dash_Grid_addList.Rows[i].Cells[1].Value.ToString();
                  String p_cname = dash_Grid_addList.Rows[i].Cells[2].Value.ToString();
                  String p_quantity = dash_Grid_addList.Rows[i].Cells[3].Value.ToString();
-                 // The sale date is saved as M/d/yyyy text. The date-range report compares against
-                 // this same text.
+                 // The sale date is saved as M/d/yyyy text. The date-range report reads this same
+                 // text back as a date.
                  String p_date = DateTime.Now.ToString("M/d/yyyy");
                  String fromStock = dash_Grid_addList.Rows[i].Cells[5].Value.ToString();
                  String p_quantity_sold = dash_Grid_addList.Rows[i].Cells[6].Value.ToString();
@@ -413,13 +422,14 @@ namespace WindowsFormsApplication1
                  String buyingprice = dash_Grid_addList.Rows[i].Cells[10].Value.ToString();
                  // The stock is read again for every row, so two rows for the same product each
                  // subtract from what the previous row left behind.
-                 int qty_to_sub_86 = getMeQuantity_(id);
+                 int? qty_to_sub_86 = getMeQuantity_(id);
                  int total_sold_quantity = int.Parse(p_quantity_sold);
                  total_sold_quantity = int.Parse(fromStock) + total_sold_quantity;
                  qty_to_sub_86 = qty_to_sub_86 - total_sold_quantity;
                  // The new quantity is sent even when it is below zero. Nothing here stops selling
-                 // more than is in stock.
-                 Dash_quantity(dash_Grid_addList, id, qty_to_sub_86.ToString());
+                 // more than is in stock. When the stock could not be read, it is left as it is.
+                 if (qty_to_sub_86 != null)
+                     Dash_quantity(dash_Grid_addList, id, qty_to_sub_86.ToString());
                  // This fills print_values, which final_print is given below. It has to run before
                  // the dialog opens and before print_values is cleared.
                  add_Solled_GridView(dash_Grid_addList, p_name, p_cname, p_quantity, p_date, total_sold_quantity.ToString(), p_quantity_sold, p_price_selling, p_total, buyingprice);
@@ -507,6 +517,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Product Delete InStock Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
         // REPORT PANNEL   
@@ -521,8 +532,8 @@ namespace WindowsFormsApplication1
          {
              string SolledSearch;
              // The picker Text values are sent as strings. The range is inclusive at both ends,
-             // and s_date is matched in whatever format the pickers show.
-             SolledSearch = "select * from solled where s_date between @start and @end;";
+             // and s_date and both picker values are read as M/d/yyyy dates, as the pickers show.
+             SolledSearch = "select * from solled where str_to_date(s_date, '%c/%e/%Y') between str_to_date(@start, '%c/%e/%Y') and str_to_date(@end, '%c/%e/%Y');";
              MySqlConnection conn = new MySqlConnection(mystring);
              MySqlCommand cmd = new MySqlCommand(SolledSearch, conn);
              cmd.Parameters.AddWithValue("@start", datepickstart.Text);
@@ -557,6 +568,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Solled Search Grid View Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
          private void btn_loadChatView_Click(object sender, EventArgs e)
@@ -586,6 +598,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Solled Search Grid View Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
          private void dash_label_totalPrice_Click(object sender, EventArgs e)
@@ -638,6 +651,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Stock Less Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
          private void count_minimum_products()
@@ -672,6 +686,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Stock Less Error :: " + ex.Message);
              }
+             conn.Close();
          }
 
          private void notiBtn_Click(object sender, EventArgs e)
@@ -725,6 +740,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Wishlist Error bhai! :: " + ex.Message);
              }
+             conn.Close();
          }
 
          private void addTo_wishlistData()
@@ -756,6 +772,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Wishlist Error bhai! :: " + ex.Message);
              }
+             conn.Close();
          }
 
          private void searchme_btnAddtoList_Click(object sender, EventArgs e)
@@ -828,6 +845,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("Product Search Edit Error :: " + ex.Message);
              }
+             conn.Close();
 
          }
 
@@ -944,6 +962,7 @@ namespace WindowsFormsApplication1
              {
                  MessageBox.Show("TAX :: " + ex.Message);
              }
+             conn.Close();
          }
     }
 }

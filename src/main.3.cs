@@ -43,6 +43,7 @@ namespace WindowsFormsApplication1
             catch(Exception ex) {
                 MessageBox.Show("TAX :: "+ex.Message);
             }
+            con.Close();
         }
 
         private float get_saleTAX()
@@ -76,6 +77,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("TAX :: " + ex.Message);
             }
+            con.Close();
             return tax;
         }
 
@@ -115,6 +117,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("TAX :: " + ex.Message);
             }
+            con.Close();
             return mes;
         }
 
@@ -192,6 +195,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("Product Delete InStock Error :: " + ex.Message);
             }
+            con.Close();
         }
         /// <summary>
         /// Sets uniqueID to the id of the last matching product. If nothing matches, or the query
@@ -221,6 +225,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("Product Searching Internal Error :: " + ex.Message);
             }
+            con.Close();
             
         }
         /// <summary>
@@ -256,6 +261,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("Product Insertion Error ::>> " + ex.Message);
             }
+            con.Close();
         }
 
         private void Dash_searchProduct()
@@ -302,6 +308,7 @@ namespace WindowsFormsApplication1
             catch (Exception ex) {
                 MessageBox.Show("Dash 404 >> Product Search Error :: " + ex.Message);
             }
+            con.Close();
         }
         /// <summary>
         /// Fills row dex of the sale list and a matching crystalprint record for printing, so both
@@ -437,6 +444,7 @@ namespace WindowsFormsApplication1
             catch(Exception ex) {
                 MessageBox.Show("Getting Total Product Error By ID :: "+ex.Message);
             }
+            finally { con.Close(); }
 
             return qty;
         }
@@ -474,6 +482,7 @@ namespace WindowsFormsApplication1
                 {
                     MessageBox.Show("Solled Out Error :: " + ex.Message);
                 }
+                con3.Close();
 
             
 
@@ -531,6 +540,7 @@ namespace WindowsFormsApplication1
             catch (Exception ex) {
                 MessageBox.Show("[ INSTOCK ERROR ] :: "+ ex.Message);
             }
+            con.Close();
         }
         /// <summary>
         /// Returns column 6 of the last product matching the barcode, or 0 when there is no match
@@ -559,6 +569,7 @@ namespace WindowsFormsApplication1
             catch (Exception ex) {
                 MessageBox.Show("[ INSTOCK ERROR ] :: " + ex.Message);
             }
+            con.Close();
             return value;
         }
         /// <summary>
@@ -593,6 +604,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("[ INSTOCK ERROR ] :: " + ex.Message);
             }
+            con.Close();
 
         }
 

@@ -321,6 +321,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "ERROR :: "+ex.Message );
             }
+            myCon .Close (  ) ;
         }
         private void main_Load ( object sender , EventArgs e )
         {
@@ -369,6 +370,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "Insertion Error >> "+ex.Message );
             }
+            myCon .Close (  ) ;
         }
         private void logout_Click ( object sender , EventArgs e )
         {
@@ -395,9 +397,9 @@ namespace WindowsFormsApplication1
             {
                 myCon .Open (  ) ;
                 MySqlDataReader myReader =myCommand.ExecuteReader (  ) ;
+                comp_dataGrid .Rows .Clear (  ) ;
                 if ( myReader .HasRows )
                 {
-                    comp_dataGrid .Rows .Clear (  ) ;
                     while ( myReader .Read (  ) )
                     {
                         int n = this .comp_dataGrid .Rows .Add (  ) ;
@@ -419,6 +421,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "Display Grid View Insertion >> "+ex.Message );
             }
+            myCon .Close (  ) ;
         }
 
         private void grid_refreshIn_Click ( object sender , EventArgs e )
@@ -437,7 +440,7 @@ namespace WindowsFormsApplication1
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand .Parameters .AddWithValue ( "@u_name" , name_userText .Text ) ;
             myCommand .Parameters .AddWithValue ( "@u_email" , email_userText .Text ) ;
-            myCommand .Parameters .AddWithValue ( "@u_pass" , pass_usetText .Text ) ;
+            myCommand .Parameters .AddWithValue ( "@u_pass" , Login .hash_password ( pass_usetText .Text ) ) ;
             myCommand .Parameters .AddWithValue ( "@u_contact" , contact_userText .Text ) ;
             myCommand.CommandTimeout =60 ;
             try
@@ -460,6 +463,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "User Insertion >> "+ex.Message );
             }
+            myCon .Close (  ) ;
         }
         private void userDetailGridView ( )
         {
@@ -471,9 +475,9 @@ namespace WindowsFormsApplication1
             {
                 myCon .Open (  ) ;
                 MySqlDataReader myReader =myCommand.ExecuteReader (  ) ;
+                userGridView .Rows .Clear (  ) ;
                 if ( myReader .HasRows )
                 {
-                    userGridView .Rows .Clear (  ) ;
                     while ( myReader .Read (  ) )
                     {
                         int n = this .userGridView .Rows .Add (  ) ;
@@ -492,6 +496,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "User View Grid Error :: "+ex.Message );
             }
+            myCon .Close (  ) ;
         }
 
         private void userGridRefresh_btn_Click ( object sender , EventArgs e )
@@ -508,9 +513,9 @@ namespace WindowsFormsApplication1
             {
                 myCon .Open (  ) ;
                 MySqlDataReader myReader =myCommand.ExecuteReader (  ) ;
+                dataGridView1 .Rows .Clear (  ) ;
                 if ( myReader .HasRows )
                 {
-                    dataGridView1 .Rows .Clear (  ) ;
                     while ( myReader .Read (  ) )
                     {
                         int n = this .dataGridView1 .Rows .Add (  ) ;
@@ -530,13 +535,14 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "Product View Grid Error :: "+ex.Message );
             }
+            myCon .Close (  ) ;
         }
 
         private void userGridViewRefresh_Click ( object sender , EventArgs e )
         {
             ProductGridView (  );
         }
-        void insert_product ( )
+        bool insert_product ( )
         {
                 string q =  "insert into `product`(`p_barcode`,`p_name`,`p_price`,`p_expDate`,`p_c_id`, `p_originalprice`) values(@p_barcode, @p_name, @p_price, @p_expDate, @p_c_id, @p_originalprice)";
                 MySqlConnection myCon =new MySqlConnection ( jQ ) ;
@@ -566,7 +572,11 @@ namespace WindowsFormsApplication1
                 catch ( Exception ex )
                 {
                     MessageBox .Show ( "Product Insertion Error ::>> "+ex.Message );
+                    myCon .Close (  ) ;
+                    return false ;
                 }
+                myCon .Close (  ) ;
+                return true ;
             
             
         }
@@ -578,9 +588,8 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "Product Already Found in Database!" );
             }
-            else
+            else if ( insert_product (  ) )
             {
-                insert_product ();
                     search_productByBarcode ();
                     insert_productInStockFunction ();
                     ProductGridView ();
@@ -624,6 +633,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox .Show ( "Product Searching Error :: "+ex.Message );
             }
+            myCon .Close (  ) ;
             MessageBox .Show ( ctr.ToString () );
             return ctr ;
         }

@@ -37,7 +37,9 @@ namespace Tests
                 Click(m, "userGridRefresh_btn");
                 Assert.Equal(new[] { "User Inserted!" }, ui.Messages);
                 Assert.Equal(new[] { "2", "Bob", "bob@shop.local", "0301" }, Rows(m, "userGridView")[1]);
-                Assert.Equal("pw manager", Sql("select concat_ws(' ',u_pass,u_role) from user where u_id=2"));
+                Assert.Equal("manager", Sql("select u_role from user where u_id=2 and u_pass<>'pw'"));
+                m.Close();
+                Assert.Equal("Bob", Text(ui.Login("bob@shop.local", "pw"), "name"));
             }
         }
 
@@ -54,6 +56,9 @@ namespace Tests
                 Click(m, "tile_updateComp");
                 Assert.Equal(new[] { "Updated!" }, ui.Messages);
                 Assert.Equal("Corner Shop 0000", Sql("select concat_ws(' ',c_name,c_contact) from company"));
+                Type(m, "comp_nametoTextDel", "9");
+                Click(m, "searchCompBtn");
+                Assert.Empty(Rows(m, "comp_gridViewSearch"));
             }
         }
 
@@ -62,6 +67,7 @@ namespace Tests
         {
             using (var ui = new Ui())
             {
+                string pass = Sql("select u_pass from user");
                 var m = ui.Login();
                 Type(m, "text_userRemoval", "1");
                 Click(m, "search_usertoRemoveBtn");
@@ -69,7 +75,10 @@ namespace Tests
                 Get<DataGridView>(m, "user_searchDataGridView").Rows[0].Cells[3].Value = "0345";
                 Click(m, "metroTile1");
                 Assert.Equal(new[] { "Updated!" }, ui.Messages);
-                Assert.Equal("Admin 0345 admin", Sql("select concat_ws(' ',u_name,u_contact,u_pass) from user"));
+                Assert.Equal("Admin 0345 " + pass, Sql("select concat_ws(' ',u_name,u_contact,u_pass) from user"));
+                Type(m, "text_userRemoval", "9");
+                Click(m, "search_usertoRemoveBtn");
+                Assert.Empty(Rows(m, "user_searchDataGridView"));
             }
         }
 

@@ -21,7 +21,9 @@ namespace Tests
                     company = Text(m, "comp_label");
                     m.Close();
                 });
+                string unclosed = Unclosed();
                 typeof(Login).Assembly.EntryPoint.Invoke(null, null);
+                Assert.Equal(unclosed, Unclosed());
                 Assert.Equal("Admin", user);
                 Assert.Equal("Shop", company);
                 Assert.Empty(Application.OpenForms.Cast<Form>());

@@ -18,7 +18,7 @@ namespace Tests
                 Assert.False(Get<Control>(m, "panel5").Visible);
                 m.Close();
 
-                Sql("insert into user(u_name,u_email,u_pass,u_contact) values('Bob','bob@shop.local','pw','1')");
+                Sql("insert into user(u_name,u_email,u_pass,u_contact) values('Bob','bob@shop.local',@0,'1')", WindowsFormsApplication1.Login.hash_password("pw"));
                 m = ui.Login("bob@shop.local", "pw");
                 Click(m, "btn_submit_OK");
                 Assert.Equal(new[] { "Not for Manager" }, ui.Messages);
@@ -32,12 +32,14 @@ namespace Tests
         {
             using (var ui = new Ui())
             {
-                Sql("insert into solled(s_barcode,s_name,s_price,s_date,s_company,s_qty,to_pcs,to_rs) values('1','Soap',10,'12/5/2026',1,2,0,0),('2','Rice',20,'11/5/2026',1,1,0,0)");
+                Sql("insert into solled(s_barcode,s_name,s_price,s_date,s_company,s_qty,to_pcs,to_rs) values('1','Soap',10,'12/5/2026',1,2,0,0),('2','Rice',20,'8/31/2026',1,1,0,0),"
+                    + "('3','Salt',30,'9/30/2026',1,1,0,0),('4','Tea',40,'12/10/2026',1,1,0,0)");
                 var m = ui.Login();
-                Get<DateTimePicker>(m, "datepickstart").Value = new DateTime(2026, 12, 1);
+                Get<DateTimePicker>(m, "datepickstart").Value = new DateTime(2026, 9, 1);
                 Get<DateTimePicker>(m, "timepickend").Value = new DateTime(2026, 12, 9);
                 Click(m, "ReportLOADBtn");
-                Assert.Equal(new[] { new[] { "1", "1", "Soap", "10", "12/5/2026", "1", "2", "0", "0" } }, Rows(m, "ReportLOGGridView"));
+                Assert.Equal(new[] { new[] { "1", "1", "Soap", "10", "12/5/2026", "1", "2", "0", "0" }, new[] { "3", "3", "Salt", "30", "9/30/2026", "1", "1", "0", "0" } },
+                    Rows(m, "ReportLOGGridView"));
             }
         }
 
@@ -48,9 +50,11 @@ namespace Tests
             {
                 Product("555", "Oil", 120, 50, 100);
                 Sql("insert into solled(s_barcode,s_name,s_price,s_date,s_company,s_qty,to_pcs,to_rs) values('555','Oil',130,'1/1/2026',1,1,0,0),('555','Oil',90,'1/1/2026',1,1,0,0)");
+                string unclosed = Unclosed();
                 var m = ui.Login();
                 Click(m, "REFRESH_gridview");
                 Assert.Equal(new[] { new[] { "555", "Oil", "0", "30" }, new[] { "555", "Oil", "-10", "0" } }, Rows(m, "benefitLossGridView"));
+                Assert.Equal(unclosed, Unclosed());
             }
         }
 

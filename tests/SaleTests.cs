@@ -74,6 +74,7 @@ namespace Tests
             {
                 string a = Product("111", "Soap", 100, 50);
                 string b = Product("222", "Rice", 200, 30);
+                string unclosed = Unclosed();
                 var m = ui.Login();
                 AddToCart(m, "111", "3", pcs: "2");
                 AddToCart(m, "222", "1");
@@ -89,6 +90,7 @@ namespace Tests
                     f.Close();
                 });
                 Click(m, "dash_tile_print");
+                Assert.Equal(unclosed, Unclosed());
 
                 Assert.Equal(new[] { new[] { "Soap", "3", "100", "2", "0", "0", "300" }, new[] { "Rice", "1", "200", "0", "0", "0", "200" } }, receipt);
                 Assert.Equal(new[] { "Ali", "Cash", "500", "4" }, totals);

@@ -17,18 +17,21 @@ namespace Tests
                 Select(Get<Control>(m, "date_pDate"));
                 string date = Text(m, "date_pDate");
                 Assert.Equal(DateTime.Now.ToString("M/d/yyyy"), date);
-                for (int i = 0; i < 2; i++)
+                // The third has a price that is no number: it is not stored, and neither is stock.
+                foreach (string[] product in new[] { new[] { "222", "80" }, new[] { "222", "80" }, new[] { "333", "8o" } })
                 {
-                    Type(m, "text_pbarcode", "222");
+                    Type(m, "text_pbarcode", product[0]);
                     Type(m, "text_pname", "Rice");
-                    Type(m, "text_pprice", "80");
+                    Type(m, "text_pprice", product[1]);
                     Type(m, "TEXToriginal_price", "60");
                     Type(m, "text_pqty", "40");
                     Click(m, "btn_productAdd");
                 }
-                Assert.Equal(new[] { "0", "Data Added Successfully!", "1", "Product Already Found in Database!" }, ui.Messages);
+                Assert.Equal(new[] { "0", "Data Added Successfully!", "1", "Product Already Found in Database!", "0" }, ui.Messages.GetRange(0, 5));
+                Assert.StartsWith("Product Insertion Error", ui.Messages[5]);
+                Assert.Equal(6, ui.Messages.Count);
                 Assert.Equal(new[] { new[] { "222", "Rice", "80", date, "40" } }, Rows(m, "dataGridView1"));
-                Assert.Equal("1 60", Sql("select concat_ws(' ',count(*),max(p_originalprice)) from product"));
+                Assert.Equal("1 60 1", Sql("select concat_ws(' ',count(*),max(p_originalprice),(select count(*) from instock)) from product"));
             }
         }
 
@@ -64,6 +67,7 @@ namespace Tests
                 string a = Product("111", "Soap", 10, 5);
                 string b = Product("222", "Rice", 20, 6);
                 Product("333", "Salt", 30, 7);
+                string unclosed = Unclosed();
                 var m = ui.Login();
                 foreach (string id in new[] { a, b })
                 {
@@ -74,6 +78,7 @@ namespace Tests
                 Assert.Equal(new[] { new[] { a, "Soap", "10", "1/1/2030", "5" }, new[] { b, "Rice", "20", "1/1/2030", "6" } }, Rows(m, "ProductShowInDelGridView"));
                 Click(m, "tile_allProductDelete");
                 Assert.Equal(new[] { "Deleted Fully!", "Deleted Fully!" }, ui.Messages);
+                Assert.Equal(unclosed, Unclosed());
                 Assert.Equal("Salt 7", Sql("select concat_ws(' ',p_name,group_concat(s_qty)) from product,instock"));
                 Assert.Empty(Rows(m, "ProductShowInDelGridView"));
 

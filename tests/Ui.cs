@@ -133,6 +133,19 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// How many connections the server has seen end without a close: those that a program
+        /// leaves to the garbage collector. Its finalizers run first, and the server is given
+        /// half a second to count them.
+        /// </summary>
+        public static string Unclosed()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            System.Threading.Thread.Sleep(500);
+            return Sql("select variable_value from information_schema.global_status where variable_name='Aborted_clients'");
+        }
+
         /// <summary>A product of the schema's company (id 1) with its stock; returns its id.</summary>
         public static string Product(string barcode, string name, int price, int qty, int original = 0)
         {
