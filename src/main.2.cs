@@ -32,9 +32,9 @@ namespace WindowsFormsApplication1
                 conn.Open();
                 MySqlDataReader MyReader2;
                 MyReader2 = cmd.ExecuteReader();
-                comp_gridViewSearch.Rows.Clear();
                 if (MyReader2.HasRows)
                 {
+                    comp_gridViewSearch.Rows.Clear();
                     while (MyReader2.Read())
                     {
                         int row = comp_gridViewSearch.Rows.Add();
@@ -66,9 +66,9 @@ namespace WindowsFormsApplication1
                  conn.Open();
                  MySqlDataReader myreader;
                  myreader = cmd.ExecuteReader();
-                 user_searchDataGridView.Rows.Clear();
                  if (myreader.HasRows)
                  {
+                     user_searchDataGridView.Rows.Clear();
                      int row = 0;
                      while (myreader.Read())
                      {

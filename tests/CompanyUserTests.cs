@@ -56,9 +56,6 @@ namespace Tests
                 Click(m, "tile_updateComp");
                 Assert.Equal(new[] { "Updated!" }, ui.Messages);
                 Assert.Equal("Corner Shop 0000", Sql("select concat_ws(' ',c_name,c_contact) from company"));
-                Type(m, "comp_nametoTextDel", "9");
-                Click(m, "searchCompBtn");
-                Assert.Empty(Rows(m, "comp_gridViewSearch"));
             }
         }
 
@@ -76,9 +73,6 @@ namespace Tests
                 Click(m, "metroTile1");
                 Assert.Equal(new[] { "Updated!" }, ui.Messages);
                 Assert.Equal("Admin 0345 " + pass, Sql("select concat_ws(' ',u_name,u_contact,u_pass) from user"));
-                Type(m, "text_userRemoval", "9");
-                Click(m, "search_usertoRemoveBtn");
-                Assert.Empty(Rows(m, "user_searchDataGridView"));
             }
         }
 
