@@ -9,11 +9,11 @@ namespace WindowsFormsApplication1
 {
     public partial class Login : MetroForm
     {
-        string mystring;
+        string connectionString;
 
-        public Login(string xQ)
+        public Login(string connectionString)
         {
-            mystring = xQ;
+            this.connectionString = connectionString;
             InitializeComponent();
             load_companies();
         }
@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
         private void load_companies()
         {
             string q = "select `c_id`, `c_name` from `company`";
-            MySqlConnection conn = new MySqlConnection(mystring);
+            MySqlConnection conn = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, conn);
             cmd.CommandTimeout = 60;
             try
@@ -43,7 +43,7 @@ namespace WindowsFormsApplication1
         private void btn_login_Click(object sender, EventArgs e)
         {
             string q = "select `u_id`, `u_pass` from `user` where `u_email`=@u_email";
-            MySqlConnection conn = new MySqlConnection(mystring);
+            MySqlConnection conn = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, conn);
             cmd.Parameters.AddWithValue("@u_email", text_email.Text);
             cmd.CommandTimeout = 60;
@@ -66,7 +66,7 @@ namespace WindowsFormsApplication1
                 }
                 else
                 {
-                    main form = new main(mystring, combo_company.Text, Convert.ToInt32(id), Convert.ToInt32(combo_company.SelectedValue));
+                    main form = new main(connectionString, combo_company.Text, Convert.ToInt32(id), Convert.ToInt32(combo_company.SelectedValue));
                     form.Show();
                     this.Close();
                 }

@@ -7,12 +7,12 @@ namespace WindowsFormsApplication1
 {
     public partial class deleted_some : MetroForm
     {
-        string mystring;
+        string connectionString;
         string productID;
 
-        public deleted_some(string qty, string id, string xQ)
+        public deleted_some(string qty, string id, string connectionString)
         {
-            mystring = xQ;
+            this.connectionString = connectionString;
             productID = id;
             InitializeComponent();
             label_productID.Text = id;
@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
         private void btn_remove_Click(object sender, EventArgs e)
         {
             string q = "update `instock` set `s_qty`=@s_qty where `s_p_id`=@s_p_id";
-            MySqlConnection conn = new MySqlConnection(mystring);
+            MySqlConnection conn = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, conn);
             cmd.CommandTimeout = 60;
             try

@@ -23,7 +23,7 @@ namespace WindowsFormsApplication1
         {
             string cmsgdelete;
             cmsgdelete = "select * from `company` where `c_id`=@c_id";
-            MySqlConnection conn = new MySqlConnection(mystring);
+            MySqlConnection conn = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
             cmd.Parameters.AddWithValue("@c_id", comp_nametoTextDel.Text);
             cmd.CommandTimeout = 60;
@@ -57,7 +57,7 @@ namespace WindowsFormsApplication1
          {
              string userSearch;
              userSearch = "select * from `user` where `u_id`=@u_id";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(userSearch, conn);
              cmd.Parameters.AddWithValue("@u_id", text_userRemoval.Text);
              cmd.CommandTimeout = 60;
@@ -101,7 +101,7 @@ namespace WindowsFormsApplication1
 
              string userSearch;
              userSearch = "update `user` set `u_name`=@u_name,`u_email`=@u_email,`u_contact`=@u_contact where `u_id`=@u_id";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(userSearch, conn);
              cmd.Parameters.AddWithValue("@u_name", uname);
              cmd.Parameters.AddWithValue("@u_email", uemail);
@@ -145,7 +145,7 @@ namespace WindowsFormsApplication1
 
              string compSearch;
              compSearch = "update `company` set `c_name`=@c_name,`c_contact`=@c_contact,`c_description`=@c_description where `c_id`=@c_id";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(compSearch, conn);
              cmd.Parameters.AddWithValue("@c_name", cname);
              cmd.Parameters.AddWithValue("@c_contact", ncontact);
@@ -194,7 +194,7 @@ namespace WindowsFormsApplication1
                  // updated at all.
                  compSearch = "update `product`, `instock` set `p_name`=@p_name,`p_price`=@p_price"
                      + ", `s_qty`=@s_qty where `p_id`=@p_id and p_id = s_p_id;";
-                 MySqlConnection conn = new MySqlConnection(mystring);
+                 MySqlConnection conn = new MySqlConnection(connectionString);
                  MySqlCommand cmd = new MySqlCommand(compSearch, conn);
                  cmd.Parameters.AddWithValue("@p_name", pname);
                  cmd.Parameters.AddWithValue("@p_price", pprice);
@@ -230,7 +230,7 @@ namespace WindowsFormsApplication1
          {
              string cmsgdelete;
              cmsgdelete = "delete from `company` where `c_id`=@c_id";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
              cmd.Parameters.AddWithValue("@c_id", comp_nametoTextDel.Text);
              cmd.CommandTimeout = 60;
@@ -266,7 +266,7 @@ namespace WindowsFormsApplication1
          {
              string cmsgdelete;
              cmsgdelete = "delete from `user` where `u_id`=@u_id";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
              cmd.Parameters.AddWithValue("@u_id", text_userRemoval.Text);
              cmd.CommandTimeout = 60;
@@ -369,7 +369,7 @@ namespace WindowsFormsApplication1
              int? qty = 0;
              string psearch;
              psearch = "select * from `instock` where `s_p_id`=@s_p_id";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(psearch, conn);
              cmd.Parameters.AddWithValue("@s_p_id", id);
              cmd.CommandTimeout = 60;
@@ -495,7 +495,7 @@ namespace WindowsFormsApplication1
              string psearch;
              // del_id is an int, so only digits are put into this SQL text.
              psearch = "delete from `instock` where `s_p_id`='" + del_id + "';";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(psearch, conn);
              cmd.CommandTimeout = 60;
              try
@@ -534,7 +534,7 @@ namespace WindowsFormsApplication1
              // The picker Text values are sent as strings. The range is inclusive at both ends,
              // and s_date and both picker values are read as M/d/yyyy dates, as the pickers show.
              SolledSearch = "select * from solled where str_to_date(s_date, '%c/%e/%Y') between str_to_date(@start, '%c/%e/%Y') and str_to_date(@end, '%c/%e/%Y');";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(SolledSearch, conn);
              cmd.Parameters.AddWithValue("@start", datepickstart.Text);
              cmd.Parameters.AddWithValue("@end", timepickend.Text);
@@ -575,7 +575,7 @@ namespace WindowsFormsApplication1
          {
              string SolledSearch;
              SolledSearch = "select * from `solled` where `s_company`=@s_company";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(SolledSearch, conn);
              cmd.Parameters.AddWithValue("@s_company", comp_label.Text);
              cmd.CommandTimeout = 60;
@@ -625,7 +625,7 @@ namespace WindowsFormsApplication1
              // Low stock means fewer than 20 units. count_minimum_products uses the same
              // threshold, so the two must be changed together.
              cmsgdelete = "select `p_id`, `p_name`, `s_qty` from `instock`, `product` where `s_qty`<20 and `s_p_id`= `p_id`;";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
              cmd.CommandTimeout = 60;
              try
@@ -660,7 +660,7 @@ namespace WindowsFormsApplication1
              noti_grid.Rows.Clear();
              string cmsgdelete;
              cmsgdelete = "select count(`p_id`) from `instock`, `product` where `s_qty`<20 and `s_p_id`= `p_id`;";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
              cmd.CommandTimeout = 60;
              try
@@ -713,7 +713,7 @@ namespace WindowsFormsApplication1
              gridview_wishlist.Rows.Clear();
              string cmsgdelete;
              cmsgdelete = "select * from `wishlist`";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
              cmd.CommandTimeout = 60;
              try
@@ -746,7 +746,7 @@ namespace WindowsFormsApplication1
          private void addTo_wishlistData()
          {
              string cmsgdelete = "insert into `wishlist`(`wl_title`, `wl_date`) values(@wl_title, @wl_date);";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(cmsgdelete, conn);
              // The wishlist date is whatever text dateNtime shows at that moment.
              cmd.Parameters.AddWithValue("@wl_title", text_product.Text);
@@ -804,7 +804,7 @@ namespace WindowsFormsApplication1
                  psearch = "select * from `product`, `instock` where (`p_barcode`=@search) and (`p_c_id`=@c_id and `P_id`=`s_p_id`)";
              }
              
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(psearch, conn);
              cmd.Parameters.AddWithValue("@search", search_Bar_addtoList.Text);
              cmd.Parameters.AddWithValue("@c_id", idComp);
@@ -895,7 +895,7 @@ namespace WindowsFormsApplication1
              // as p_price. Row 0 must exist.
              p_price = addtoList_GridView.Rows[row].Cells[4].Value.ToString();
              productID = addtoList_GridView.Rows[row].Cells[0].Value.ToString();
-             deleted_some obj_one = new deleted_some(p_price, productID,mystring);
+             deleted_some obj_one = new deleted_some(p_price, productID,connectionString);
              obj_one.ShowDialog();
              // The dialog is modal, so the list is cleared only after deleted_some closes.
              ProductShowInDelGridView.Rows.Clear();
@@ -933,7 +933,7 @@ namespace WindowsFormsApplication1
              string datetime = (this.dateNtime).Text;
              string psearch;
              psearch = "insert into `sales_tax`(`tax`,`tax_date`) values(@tax, @tax_date);";
-             MySqlConnection conn = new MySqlConnection(mystring);
+             MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(psearch, conn);
              // The tax is stored as typed, and the grid is reloaded only when the insert succeeds.
              cmd.Parameters.AddWithValue("@tax", TEXTBOX_saleTax.Text);

@@ -19,7 +19,7 @@ namespace WindowsFormsApplication1
         {
             sales_taxGrid.Rows.Clear();
             String q = "select * from sales_tax;";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
 
@@ -53,7 +53,7 @@ namespace WindowsFormsApplication1
             // Picks the row with the highest tax_id, so the newest tax rate added is the one
             // applied to sales.
             String q = "select * from `sales_tax` where `tax_id` = (select max(`tax_id`) from `sales_tax`);";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
 
@@ -93,7 +93,7 @@ namespace WindowsFormsApplication1
         {
             String mes = "";
             String q = "select * from user where `u_id`=@u_id";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@u_id", _id_);
@@ -168,7 +168,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void delete_product_FromProduct(int del_id) {
             String q = "delete from `product` where `p_id`=@p_id";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@p_id", del_id);
@@ -203,7 +203,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void search_productByBarcode() {
             string q = "select * from `product` where `p_barcode`=@barcode";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@barcode", text_pbarcode.Text);
@@ -235,7 +235,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void insert_productInStockFunction() {
             string q = "insert into `InStock`(`s_p_id`,`s_qty`,`s_date`) values(@s_p_id,@s_qty,@s_date)";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@s_p_id", uniqueID);
@@ -269,7 +269,7 @@ namespace WindowsFormsApplication1
             // The join puts the InStock columns first, so product columns start at index 4. The
             // GetString indexes below depend on that column order in both tables.
             string q = "select * from `InStock`,`product` where (`s_p_id`=`p_id` and `p_c_id`=@c_id) and (`p_barcode`=@barcode);";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@c_id", idComp);
@@ -419,7 +419,7 @@ namespace WindowsFormsApplication1
         {
             int qty = 0;
             String q = "select * from `instock` where `s_p_id`=@s_p_id";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@s_p_id", id);
@@ -455,7 +455,7 @@ namespace WindowsFormsApplication1
                 // Each call writes one sold record, with the company taken from idComp rather than
                 // from the arguments.
                 String q3 = "insert into `solled`(`s_barcode`, `s_name`, `s_price`, `s_date`, `s_company`, `s_qty`, `to_pcs`, `to_rs`) values(@barcode, @name, @price, @date, @company, @qty, @pcs, @rs) ";
-                MySqlConnection con3 = new MySqlConnection(jQ);
+                MySqlConnection con3 = new MySqlConnection(connectionString);
                 MySqlCommand cmd3 = new MySqlCommand(q3, con3);
                 cmd3.CommandTimeout = 60;
                 cmd3.Parameters.AddWithValue("@barcode", barcode);
@@ -495,7 +495,7 @@ namespace WindowsFormsApplication1
         private void benefit_loss_gridview() {
             benefitLossGridView.Rows.Clear();
             String q = "select * from `solled`";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             try
@@ -549,7 +549,7 @@ namespace WindowsFormsApplication1
         private int getme_originalprice(String id) {
             int value = 0;
             string q = "select * from `product` where `p_barcode`=@barcode";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@barcode", id);
@@ -583,7 +583,7 @@ namespace WindowsFormsApplication1
 
 
             String q = "update `instock` set `s_qty`=@s_qty where `s_p_id`=@s_p_id";
-            MySqlConnection con = new MySqlConnection(jQ);
+            MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@s_qty", quantity);

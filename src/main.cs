@@ -9,8 +9,7 @@ namespace WindowsFormsApplication1
 {
     public partial class main : MetroFramework .Forms .MetroForm
     {
-        string jQ ;
-        string mystring ;
+        string connectionString ;
         private string uniqueID ;
         string del_ProductID ;
         private string sec ;
@@ -277,10 +276,9 @@ namespace WindowsFormsApplication1
         private System .ComponentModel .IContainer components = null ;
 
 
-        public main(string xQ, string comboCompany, int id, int comp)
+        public main(string connectionString, string comboCompany, int id, int comp)
         {
-            jQ =xQ;
-            mystring =xQ ;
+            this .connectionString =connectionString ;
             idComp =comp ;
             InitializeComponent (  ) ;
             comp_label .Text =comboCompany ;
@@ -299,7 +297,7 @@ namespace WindowsFormsApplication1
         private void search_User ( int id )
         {
             string q="select * from `user` where `u_id`='"+id+"'" ;
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand.CommandTimeout =60 ;
             try
@@ -343,7 +341,7 @@ namespace WindowsFormsApplication1
         void insert_comp ( )
         {
             string q =  "insert into `company`(`c_name`, `c_contact`, `c_description`,`c_license`) values(@c_name, @c_contact, @c_description, @c_license)";
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand .Parameters .AddWithValue ( "@c_name" , comp_titleText .Text ) ;
             myCommand .Parameters .AddWithValue ( "@c_contact" , comp_contactText .Text ) ;
@@ -374,7 +372,7 @@ namespace WindowsFormsApplication1
         }
         private void logout_Click ( object sender , EventArgs e )
         {
-            Login form =new Login ( jQ ) ;
+            Login form =new Login ( connectionString ) ;
             form .Show ();
             this .Close ();
         }
@@ -390,7 +388,7 @@ namespace WindowsFormsApplication1
         private void disp_comp ( )
         {
             string q =  "select * from `company`";
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand.CommandTimeout =60 ;
             try
@@ -436,7 +434,7 @@ namespace WindowsFormsApplication1
         void insert_user ( )
         {
             string q =  "insert into `user`(`u_name`,`u_email`,`u_pass`,`u_contact`) values(@u_name, @u_email, @u_pass, @u_contact)";
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand .Parameters .AddWithValue ( "@u_name" , name_userText .Text ) ;
             myCommand .Parameters .AddWithValue ( "@u_email" , email_userText .Text ) ;
@@ -468,7 +466,7 @@ namespace WindowsFormsApplication1
         private void userDetailGridView ( )
         {
             string q =  "select * from `user`";
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand.CommandTimeout =60 ;
             try
@@ -506,7 +504,7 @@ namespace WindowsFormsApplication1
         private void ProductGridView ( )
         {
             string q =  "select * from `InStock`,`product` where `s_p_id`=`p_id` and `p_c_id`='"+idComp +"';";
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand.CommandTimeout =60 ;
             try
@@ -545,7 +543,7 @@ namespace WindowsFormsApplication1
         bool insert_product ( )
         {
                 string q =  "insert into `product`(`p_barcode`,`p_name`,`p_price`,`p_expDate`,`p_c_id`, `p_originalprice`) values(@p_barcode, @p_name, @p_price, @p_expDate, @p_c_id, @p_originalprice)";
-                MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+                MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
                 MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
                 myCommand .Parameters .AddWithValue ( "@p_barcode" , text_pbarcode .Text ) ;
                 myCommand .Parameters .AddWithValue ( "@p_name" , text_pname .Text ) ;
@@ -608,7 +606,7 @@ namespace WindowsFormsApplication1
         {
             int ctr =0 ;
             string q =  "select * from `product`";
-            MySqlConnection myCon =new MySqlConnection ( jQ ) ;
+            MySqlConnection myCon =new MySqlConnection ( connectionString ) ;
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand.CommandTimeout =60 ;
             try
