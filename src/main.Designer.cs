@@ -11,7 +11,7 @@ namespace WindowsFormsApplication1
             this.name = new MetroFramework.Controls.MetroLabel();
             this.metroLabel25 = new MetroFramework.Controls.MetroLabel();
             this.dateNtime = new MetroFramework.Controls.MetroDateTime();
-            this.dontchangePanel = new System.Windows.Forms.Panel();
+            this.noti_panel = new System.Windows.Forms.Panel();
             this.low_quantityProduct = new MetroFramework.Controls.MetroLabel();
             this.notiBtn = new MetroFramework.Controls.MetroButton();
             this.logout = new MetroFramework.Controls.MetroTile();
@@ -61,7 +61,7 @@ namespace WindowsFormsApplication1
             this.tradeofferpcs = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tradeofferrs = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.valueTax = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.netammount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.netamount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.orgprice = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel2 = new System.Windows.Forms.Panel();
             this.dash_label1 = new MetroFramework.Controls.MetroLabel();
@@ -73,7 +73,7 @@ namespace WindowsFormsApplication1
             this.metroTabPage6 = new MetroFramework.Controls.MetroTabPage();
             this.metroTabPage4 = new MetroFramework.Controls.MetroTabPage();
             this.admin_configure = new MetroFramework.Controls.MetroTabPage();
-            this.Repor_x1 = new MetroFramework.Controls.MetroLabel();
+            this.label_reportFrom = new MetroFramework.Controls.MetroLabel();
             this.datepickstart = new MetroFramework.Controls.MetroDateTime();
             this.metroLabel35 = new MetroFramework.Controls.MetroLabel();
             this.timepickend = new MetroFramework.Controls.MetroDateTime();
@@ -96,7 +96,7 @@ namespace WindowsFormsApplication1
             this.metroLabel26 = new MetroFramework.Controls.MetroLabel();
             this.gridview_wishlist = new System.Windows.Forms.DataGridView();
             this.wish_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.grid_wish_namwe = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.wish_name = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.wish_detail = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.load_wishlist = new MetroFramework.Controls.MetroButton();
             this.metroLabel36 = new MetroFramework.Controls.MetroLabel();
@@ -128,7 +128,7 @@ namespace WindowsFormsApplication1
             this.sales_taxGrid = new System.Windows.Forms.DataGridView();
             this.tax_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tax_value = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.tax_datw = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tax_date = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel6 = new System.Windows.Forms.Panel();
             this.metroLabel33 = new MetroFramework.Controls.MetroLabel();
             this.richTextBox1 = new System.Windows.Forms.RichTextBox();
@@ -174,7 +174,7 @@ namespace WindowsFormsApplication1
             this.name_c = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.mobile = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Description = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.comapny_license = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.license_c = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.grid_refreshIn = new MetroFramework.Controls.MetroButton();
             this.headuser = new MetroFramework.Controls.MetroLabel();
             this.name_user = new MetroFramework.Controls.MetroLabel();
@@ -205,11 +205,11 @@ namespace WindowsFormsApplication1
             this.search_Bar_addtoList = new MetroFramework.Controls.MetroTextBox();
             this.searchme_btnAddtoList = new MetroFramework.Controls.MetroButton();
             this.addtoList_GridView = new System.Windows.Forms.DataGridView();
-            this.idxefjkd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.list_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn12 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn13 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.myBarcodeExplef = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.gsksjk = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.list_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.list_qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.btn_AddtoList = new MetroFramework.Controls.MetroButton();
             this.button1 = new System.Windows.Forms.Button();
             this.tile_updateProduct = new MetroFramework.Controls.MetroTile();
@@ -235,8 +235,8 @@ namespace WindowsFormsApplication1
             this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tile_updateComp = new MetroFramework.Controls.MetroTile();
             this.deleteBtnComp = new MetroFramework.Controls.MetroTile();
-            this.LOLlabel = new MetroFramework.Controls.MetroLabel();
-            this.wtfLabel = new MetroFramework.Controls.MetroLabel();
+            this.label_editRemoveUser = new MetroFramework.Controls.MetroLabel();
+            this.label_userRemoval = new MetroFramework.Controls.MetroLabel();
             this.text_userRemoval = new MetroFramework.Controls.MetroTextBox();
             this.search_usertoRemoveBtn = new MetroFramework.Controls.MetroButton();
             this.user_searchDataGridView = new System.Windows.Forms.DataGridView();
@@ -307,12 +307,12 @@ namespace WindowsFormsApplication1
             this.dateNtime.Location = new System.Drawing.Point(520, 18);
             this.dateNtime.Size = new System.Drawing.Size(120, 23);
             // 
-            // dontchangePanel
+            // noti_panel
             // 
-            this.dontchangePanel.Controls.Add(this.low_quantityProduct);
-            this.dontchangePanel.Controls.Add(this.notiBtn);
-            this.dontchangePanel.Location = new System.Drawing.Point(700, 10);
-            this.dontchangePanel.Size = new System.Drawing.Size(200, 40);
+            this.noti_panel.Controls.Add(this.low_quantityProduct);
+            this.noti_panel.Controls.Add(this.notiBtn);
+            this.noti_panel.Location = new System.Drawing.Point(700, 10);
+            this.noti_panel.Size = new System.Drawing.Size(200, 40);
             // 
             // low_quantityProduct
             // 
@@ -586,7 +586,7 @@ namespace WindowsFormsApplication1
             this.tradeofferpcs,
             this.tradeofferrs,
             this.valueTax,
-            this.netammount,
+            this.netamount,
             this.orgprice});
             this.dash_Grid_addList.AllowUserToAddRows = false;
             this.dash_Grid_addList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
@@ -629,9 +629,9 @@ namespace WindowsFormsApplication1
             // 
             this.valueTax.HeaderText = "Tax";
             // 
-            // netammount
+            // netamount
             // 
-            this.netammount.HeaderText = "Total";
+            this.netamount.HeaderText = "Total";
             // 
             // orgprice
             // 
@@ -683,7 +683,7 @@ namespace WindowsFormsApplication1
             // 
             // tab_gridView
             // 
-            this.tab_gridView.Controls.Add(this.Repor_x1);
+            this.tab_gridView.Controls.Add(this.label_reportFrom);
             this.tab_gridView.Controls.Add(this.datepickstart);
             this.tab_gridView.Controls.Add(this.metroLabel35);
             this.tab_gridView.Controls.Add(this.timepickend);
@@ -715,11 +715,11 @@ namespace WindowsFormsApplication1
             this.admin_configure.Controls.Add(this.metroTabControl3);
             this.admin_configure.Text = "Admin";
             // 
-            // Repor_x1
+            // label_reportFrom
             // 
-            this.Repor_x1.AutoSize = true;
-            this.Repor_x1.Location = new System.Drawing.Point(10, 13);
-            this.Repor_x1.Text = "From";
+            this.label_reportFrom.AutoSize = true;
+            this.label_reportFrom.Location = new System.Drawing.Point(10, 13);
+            this.label_reportFrom.Text = "From";
             // 
             // datepickstart
             // 
@@ -843,7 +843,7 @@ namespace WindowsFormsApplication1
             // 
             this.gridview_wishlist.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.wish_id,
-            this.grid_wish_namwe,
+            this.wish_name,
             this.wish_detail});
             this.gridview_wishlist.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.gridview_wishlist.Location = new System.Drawing.Point(430, 40);
@@ -853,9 +853,9 @@ namespace WindowsFormsApplication1
             // 
             this.wish_id.HeaderText = "ID";
             // 
-            // grid_wish_namwe
+            // wish_name
             // 
-            this.grid_wish_namwe.HeaderText = "Item";
+            this.wish_name.HeaderText = "Item";
             // 
             // wish_detail
             // 
@@ -1038,7 +1038,7 @@ namespace WindowsFormsApplication1
             this.sales_taxGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.tax_id,
             this.tax_value,
-            this.tax_datw});
+            this.tax_date});
             this.sales_taxGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.sales_taxGrid.Location = new System.Drawing.Point(380, 10);
             this.sales_taxGrid.Size = new System.Drawing.Size(500, 450);
@@ -1051,9 +1051,9 @@ namespace WindowsFormsApplication1
             // 
             this.tax_value.HeaderText = "Tax %";
             // 
-            // tax_datw
+            // tax_date
             // 
-            this.tax_datw.HeaderText = "Date";
+            this.tax_date.HeaderText = "Date";
             // 
             // panel6
             // 
@@ -1334,7 +1334,7 @@ namespace WindowsFormsApplication1
             this.name_c,
             this.mobile,
             this.Description,
-            this.comapny_license});
+            this.license_c});
             this.comp_dataGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.comp_dataGrid.Location = new System.Drawing.Point(420, 40);
             this.comp_dataGrid.Size = new System.Drawing.Size(620, 450);
@@ -1355,9 +1355,9 @@ namespace WindowsFormsApplication1
             // 
             this.Description.HeaderText = "Description";
             // 
-            // comapny_license
+            // license_c
             // 
-            this.comapny_license.HeaderText = "License";
+            this.license_c.HeaderText = "License";
             // 
             // grid_refreshIn
             // 
@@ -1498,8 +1498,8 @@ namespace WindowsFormsApplication1
             // 
             // metroTabPage3
             // 
-            this.metroTabPage3.Controls.Add(this.LOLlabel);
-            this.metroTabPage3.Controls.Add(this.wtfLabel);
+            this.metroTabPage3.Controls.Add(this.label_editRemoveUser);
+            this.metroTabPage3.Controls.Add(this.label_userRemoval);
             this.metroTabPage3.Controls.Add(this.text_userRemoval);
             this.metroTabPage3.Controls.Add(this.search_usertoRemoveBtn);
             this.metroTabPage3.Controls.Add(this.user_searchDataGridView);
@@ -1556,18 +1556,18 @@ namespace WindowsFormsApplication1
             // addtoList_GridView
             // 
             this.addtoList_GridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.idxefjkd,
+            this.list_id,
             this.dataGridViewTextBoxColumn12,
             this.dataGridViewTextBoxColumn13,
-            this.myBarcodeExplef,
-            this.gsksjk});
+            this.list_price,
+            this.list_qty});
             this.addtoList_GridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.addtoList_GridView.Location = new System.Drawing.Point(0, 35);
             this.addtoList_GridView.Size = new System.Drawing.Size(700, 150);
             // 
-            // idxefjkd
+            // list_id
             // 
-            this.idxefjkd.HeaderText = "ID";
+            this.list_id.HeaderText = "ID";
             // 
             // dataGridViewTextBoxColumn12
             // 
@@ -1577,13 +1577,13 @@ namespace WindowsFormsApplication1
             // 
             this.dataGridViewTextBoxColumn13.HeaderText = "Name";
             // 
-            // myBarcodeExplef
+            // list_price
             // 
-            this.myBarcodeExplef.HeaderText = "Price";
+            this.list_price.HeaderText = "Price";
             // 
-            // gsksjk
+            // list_qty
             // 
-            this.gsksjk.HeaderText = "In stock";
+            this.list_qty.HeaderText = "In stock";
             // 
             // btn_AddtoList
             // 
@@ -1739,17 +1739,17 @@ namespace WindowsFormsApplication1
             this.deleteBtnComp.Text = "Delete";
             this.deleteBtnComp.Click += new System.EventHandler(this.deleteBtnComp_Click);
             // 
-            // LOLlabel
+            // label_editRemoveUser
             // 
-            this.LOLlabel.AutoSize = true;
-            this.LOLlabel.Location = new System.Drawing.Point(10, 10);
-            this.LOLlabel.Text = "Edit or remove a user";
+            this.label_editRemoveUser.AutoSize = true;
+            this.label_editRemoveUser.Location = new System.Drawing.Point(10, 10);
+            this.label_editRemoveUser.Text = "Edit or remove a user";
             // 
-            // wtfLabel
+            // label_userRemoval
             // 
-            this.wtfLabel.AutoSize = true;
-            this.wtfLabel.Location = new System.Drawing.Point(10, 43);
-            this.wtfLabel.Text = "User ID";
+            this.label_userRemoval.AutoSize = true;
+            this.label_userRemoval.Location = new System.Drawing.Point(10, 43);
+            this.label_userRemoval.Text = "User ID";
             // 
             // text_userRemoval
             // 
@@ -1811,7 +1811,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.welcomePanel);
             this.Controls.Add(this.metroLabel25);
             this.Controls.Add(this.dateNtime);
-            this.Controls.Add(this.dontchangePanel);
+            this.Controls.Add(this.noti_panel);
             this.Controls.Add(this.logout);
             this.Controls.Add(this.metroTabControl1);
             this.Text = "Point of Sale";

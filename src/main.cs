@@ -25,7 +25,7 @@ namespace WindowsFormsApplication1
         private string pr_cs_price ;
         private MetroFramework .Controls .MetroLabel comp_label ;
         private System .Windows .Forms .Panel highlight_panel ;
-        private System .Windows .Forms .Panel dontchangePanel ;
+        private System .Windows .Forms .Panel noti_panel ;
 
         private System .Windows .Forms .Panel welcomePanel ;
         private MetroFramework .Controls .MetroLabel name ;
@@ -97,8 +97,8 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroTile tile_userRemove ;
         private MetroFramework .Controls .MetroButton search_usertoRemoveBtn ;
         private MetroFramework .Controls .MetroTextBox text_userRemoval ;
-        private MetroFramework .Controls .MetroLabel wtfLabel ;
-        private MetroFramework .Controls .MetroLabel LOLlabel ;
+        private MetroFramework .Controls .MetroLabel label_userRemoval ;
+        private MetroFramework .Controls .MetroLabel label_editRemoveUser ;
         private System .Windows .Forms .DataGridView user_searchDataGridView ;
         private MetroFramework .Controls .MetroTile tile_allProductDelete ;
         private MetroFramework .Controls .MetroLabel metroLabel11 ;
@@ -158,7 +158,7 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroLabel metroLabel19 ;
         private MetroFramework .Controls .MetroTabControl TabControl_ReportLOG ;
         private MetroFramework .Controls .MetroTabPage tab_gridView ;
-        private MetroFramework .Controls .MetroLabel Repor_x1 ;
+        private MetroFramework .Controls .MetroLabel label_reportFrom ;
         private MetroFramework .Controls .MetroButton ReportLOADBtn ;
         private System .Windows .Forms .DataGridView ReportLOGGridView ;
         private MetroFramework .Controls .MetroTextBox text_tradeofferRS ;
@@ -174,7 +174,7 @@ namespace WindowsFormsApplication1
         private System .Windows .Forms .DataGridViewTextBoxColumn tradeofferpcs ;
         private System .Windows .Forms .DataGridViewTextBoxColumn tradeofferrs ;
         private System .Windows .Forms .DataGridViewTextBoxColumn valueTax ;
-        private System .Windows .Forms .DataGridViewTextBoxColumn netammount ;
+        private System .Windows .Forms .DataGridViewTextBoxColumn netamount ;
         private System .Windows .Forms .DataGridViewTextBoxColumn orgprice ;
         private MetroFramework .Controls .MetroTabPage metroTabPage4 ;
         private System .Windows .Forms .DataGridView noti_grid ;
@@ -189,7 +189,7 @@ namespace WindowsFormsApplication1
         private System .Windows .Forms .DataGridViewTextBoxColumn name_c ;
         private System .Windows .Forms .DataGridViewTextBoxColumn mobile ;
         private System .Windows .Forms .DataGridViewTextBoxColumn Description ;
-        private System .Windows .Forms .DataGridViewTextBoxColumn comapny_license ;
+        private System .Windows .Forms .DataGridViewTextBoxColumn license_c ;
         private System .Windows .Forms .DataGridView gridview_wishlist ;
         private MetroFramework .Controls .MetroLabel metroLabel23 ;
         private MetroFramework .Controls .MetroPanel metroPanel1 ;
@@ -221,11 +221,11 @@ namespace WindowsFormsApplication1
         private Button button1 ;
         private MetroFramework .Controls .MetroTile tile_deleteSomeProduct ;
         private MetroFramework .Controls .MetroTile tile_updateProduct ;
-        private DataGridViewTextBoxColumn idxefjkd ;
+        private DataGridViewTextBoxColumn list_id ;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn12 ;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn13 ;
-        private DataGridViewTextBoxColumn myBarcodeExplef ;
-        private DataGridViewTextBoxColumn gsksjk ;
+        private DataGridViewTextBoxColumn list_price ;
+        private DataGridViewTextBoxColumn list_qty ;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn7 ;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn8 ;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn9 ;
@@ -234,14 +234,14 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroLabel metroLabel27 ;
         private MetroFramework .Controls .MetroTextBox TEXToriginal_price ;
         private DataGridViewTextBoxColumn wish_id ;
-        private DataGridViewTextBoxColumn grid_wish_namwe ;
+        private DataGridViewTextBoxColumn wish_name ;
         private DataGridViewTextBoxColumn wish_detail ;
         private MetroFramework .Controls .MetroButton load_wishlist ;
         private MetroFramework .Controls .MetroTabPage sales_tax ;
         private DataGridView sales_taxGrid ;
         private DataGridViewTextBoxColumn tax_id ;
         private DataGridViewTextBoxColumn tax_value ;
-        private DataGridViewTextBoxColumn tax_datw ;
+        private DataGridViewTextBoxColumn tax_date ;
         private Panel panel4 ;
         private MetroFramework .Controls .MetroButton salex_TaxAddd ;
         private MetroFramework .Controls .MetroLabel metroLabel30 ;
