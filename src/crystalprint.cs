@@ -10,7 +10,7 @@ namespace WindowsFormsApplication1
         public string name;
         public string disprice;
         public string Date;
-        public string Quntity;
+        public string Quantity;
         public string To_pcs;
         public string To_Rs;
         public string Tax;

@@ -13,7 +13,7 @@ namespace WindowsFormsApplication1
             InitializeComponent();
             foreach (crystalprint c in items)
             {
-                grid_receipt.Rows.Add(c.name, c.Quntity, c.disprice, c.To_pcs, c.To_Rs, c.Tax, c.Total);
+                grid_receipt.Rows.Add(c.name, c.Quantity, c.disprice, c.To_pcs, c.To_Rs, c.Tax, c.Total);
             }
             label_customerName.Text = customer;
             label_paidbyName.Text = paidBy;

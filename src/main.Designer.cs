@@ -22,7 +22,7 @@ namespace WindowsFormsApplication1
             this.deletePage = new MetroFramework.Controls.MetroTabPage();
             this.metroLabel19 = new MetroFramework.Controls.MetroLabel();
             this.dash_productBarcodeText = new MetroFramework.Controls.MetroLabel();
-            this.dash_Textox_ProductSearh = new MetroFramework.Controls.MetroTextBox();
+            this.dash_Textbox_ProductSearch = new MetroFramework.Controls.MetroTextBox();
             this.dash_btn_productSearch = new MetroFramework.Controls.MetroButton();
             this.dataGridView2 = new System.Windows.Forms.DataGridView();
             this.sp_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -31,11 +31,11 @@ namespace WindowsFormsApplication1
             this.sp_qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.panel3 = new System.Windows.Forms.Panel();
             this.metroLabel14 = new MetroFramework.Controls.MetroLabel();
-            this.orignal_price = new MetroFramework.Controls.MetroLabel();
+            this.original_price = new MetroFramework.Controls.MetroLabel();
             this.metroLabel13 = new MetroFramework.Controls.MetroLabel();
             this.after_concession = new MetroFramework.Controls.MetroLabel();
             this.metroLabel15 = new MetroFramework.Controls.MetroLabel();
-            this.concession_textBorad = new MetroFramework.Controls.MetroTextBox();
+            this.concession_textBox = new MetroFramework.Controls.MetroTextBox();
             this.metroLabel16 = new MetroFramework.Controls.MetroLabel();
             this.dash_quantity_ofProducts = new MetroFramework.Controls.MetroTextBox();
             this.metroLabel20 = new MetroFramework.Controls.MetroLabel();
@@ -76,7 +76,7 @@ namespace WindowsFormsApplication1
             this.label_reportFrom = new MetroFramework.Controls.MetroLabel();
             this.datepickstart = new MetroFramework.Controls.MetroDateTime();
             this.metroLabel35 = new MetroFramework.Controls.MetroLabel();
-            this.timepickend = new MetroFramework.Controls.MetroDateTime();
+            this.datepickend = new MetroFramework.Controls.MetroDateTime();
             this.ReportLOADBtn = new MetroFramework.Controls.MetroButton();
             this.ReportLOGGridView = new System.Windows.Forms.DataGridView();
             this.sol_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -124,7 +124,7 @@ namespace WindowsFormsApplication1
             this.metroLabel29 = new MetroFramework.Controls.MetroLabel();
             this.metroLabel30 = new MetroFramework.Controls.MetroLabel();
             this.TEXTBOX_saleTax = new MetroFramework.Controls.MetroTextBox();
-            this.salex_TaxAddd = new MetroFramework.Controls.MetroButton();
+            this.sales_TaxAdd = new MetroFramework.Controls.MetroButton();
             this.sales_taxGrid = new System.Windows.Forms.DataGridView();
             this.tax_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tax_value = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -157,7 +157,7 @@ namespace WindowsFormsApplication1
             this.p_price = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.p_expDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.p_qty = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.userGridViewRefresh = new MetroFramework.Controls.MetroButton();
+            this.productGridViewRefresh = new MetroFramework.Controls.MetroButton();
             this.label_compInsert = new MetroFramework.Controls.MetroLabel();
             this.label_titleComp = new MetroFramework.Controls.MetroLabel();
             this.comp_titleText = new MetroFramework.Controls.MetroTextBox();
@@ -182,7 +182,7 @@ namespace WindowsFormsApplication1
             this.metroLabel6 = new MetroFramework.Controls.MetroLabel();
             this.email_userText = new MetroFramework.Controls.MetroTextBox();
             this.metroLabel7 = new MetroFramework.Controls.MetroLabel();
-            this.pass_usetText = new MetroFramework.Controls.MetroTextBox();
+            this.pass_userText = new MetroFramework.Controls.MetroTextBox();
             this.metroLabel8 = new MetroFramework.Controls.MetroLabel();
             this.contact_userText = new MetroFramework.Controls.MetroTextBox();
             this.add_userBtn = new MetroFramework.Controls.MetroButton();
@@ -198,7 +198,7 @@ namespace WindowsFormsApplication1
             this.metroTabPage2 = new MetroFramework.Controls.MetroTabPage();
             this.metroTabPage3 = new MetroFramework.Controls.MetroTabPage();
             this.metroLabel11 = new MetroFramework.Controls.MetroLabel();
-            this.Radio_searchyByID = new System.Windows.Forms.RadioButton();
+            this.Radio_SearchByID = new System.Windows.Forms.RadioButton();
             this.Radio_SearchByName = new System.Windows.Forms.RadioButton();
             this.Radio_SearchByBarcode = new System.Windows.Forms.RadioButton();
             this.metroPanel3 = new MetroFramework.Controls.MetroPanel();
@@ -348,7 +348,7 @@ namespace WindowsFormsApplication1
             // 
             this.dashboardPage.Controls.Add(this.metroLabel19);
             this.dashboardPage.Controls.Add(this.dash_productBarcodeText);
-            this.dashboardPage.Controls.Add(this.dash_Textox_ProductSearh);
+            this.dashboardPage.Controls.Add(this.dash_Textbox_ProductSearch);
             this.dashboardPage.Controls.Add(this.dash_btn_productSearch);
             this.dashboardPage.Controls.Add(this.dataGridView2);
             this.dashboardPage.Controls.Add(this.panel3);
@@ -385,10 +385,10 @@ namespace WindowsFormsApplication1
             this.dash_productBarcodeText.Location = new System.Drawing.Point(10, 43);
             this.dash_productBarcodeText.Text = "Barcode";
             // 
-            // dash_Textox_ProductSearh
+            // dash_Textbox_ProductSearch
             // 
-            this.dash_Textox_ProductSearh.Location = new System.Drawing.Point(90, 40);
-            this.dash_Textox_ProductSearh.Size = new System.Drawing.Size(200, 23);
+            this.dash_Textbox_ProductSearch.Location = new System.Drawing.Point(90, 40);
+            this.dash_Textbox_ProductSearch.Size = new System.Drawing.Size(200, 23);
             // 
             // dash_btn_productSearch
             // 
@@ -427,11 +427,11 @@ namespace WindowsFormsApplication1
             // panel3
             // 
             this.panel3.Controls.Add(this.metroLabel14);
-            this.panel3.Controls.Add(this.orignal_price);
+            this.panel3.Controls.Add(this.original_price);
             this.panel3.Controls.Add(this.metroLabel13);
             this.panel3.Controls.Add(this.after_concession);
             this.panel3.Controls.Add(this.metroLabel15);
-            this.panel3.Controls.Add(this.concession_textBorad);
+            this.panel3.Controls.Add(this.concession_textBox);
             this.panel3.Controls.Add(this.metroLabel16);
             this.panel3.Controls.Add(this.dash_quantity_ofProducts);
             this.panel3.Controls.Add(this.metroLabel20);
@@ -448,11 +448,11 @@ namespace WindowsFormsApplication1
             this.metroLabel14.Location = new System.Drawing.Point(10, 10);
             this.metroLabel14.Text = "Original price";
             // 
-            // orignal_price
+            // original_price
             // 
-            this.orignal_price.AutoSize = true;
-            this.orignal_price.Location = new System.Drawing.Point(140, 10);
-            this.orignal_price.Text = "0";
+            this.original_price.AutoSize = true;
+            this.original_price.Location = new System.Drawing.Point(140, 10);
+            this.original_price.Text = "0";
             // 
             // metroLabel13
             // 
@@ -472,12 +472,12 @@ namespace WindowsFormsApplication1
             this.metroLabel15.Location = new System.Drawing.Point(10, 43);
             this.metroLabel15.Text = "Concession %";
             // 
-            // concession_textBorad
+            // concession_textBox
             // 
-            this.concession_textBorad.Location = new System.Drawing.Point(140, 40);
-            this.concession_textBorad.Size = new System.Drawing.Size(90, 23);
-            this.concession_textBorad.Text = "0";
-            this.concession_textBorad.Click += new System.EventHandler(this.concession_textBorad_Click);
+            this.concession_textBox.Location = new System.Drawing.Point(140, 40);
+            this.concession_textBox.Size = new System.Drawing.Size(90, 23);
+            this.concession_textBox.Text = "0";
+            this.concession_textBox.Click += new System.EventHandler(this.concession_textBox_Click);
             // 
             // metroLabel16
             // 
@@ -686,7 +686,7 @@ namespace WindowsFormsApplication1
             this.tab_gridView.Controls.Add(this.label_reportFrom);
             this.tab_gridView.Controls.Add(this.datepickstart);
             this.tab_gridView.Controls.Add(this.metroLabel35);
-            this.tab_gridView.Controls.Add(this.timepickend);
+            this.tab_gridView.Controls.Add(this.datepickend);
             this.tab_gridView.Controls.Add(this.ReportLOADBtn);
             this.tab_gridView.Controls.Add(this.ReportLOGGridView);
             this.tab_gridView.Text = "Sales log";
@@ -734,12 +734,12 @@ namespace WindowsFormsApplication1
             this.metroLabel35.Location = new System.Drawing.Point(230, 13);
             this.metroLabel35.Text = "To";
             // 
-            // timepickend
+            // datepickend
             // 
-            this.timepickend.CustomFormat = "M/d/yyyy";
-            this.timepickend.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.timepickend.Location = new System.Drawing.Point(260, 10);
-            this.timepickend.Size = new System.Drawing.Size(150, 23);
+            this.datepickend.CustomFormat = "M/d/yyyy";
+            this.datepickend.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.datepickend.Location = new System.Drawing.Point(260, 10);
+            this.datepickend.Size = new System.Drawing.Size(150, 23);
             // 
             // ReportLOADBtn
             // 
@@ -1005,7 +1005,7 @@ namespace WindowsFormsApplication1
             this.panel4.Controls.Add(this.metroLabel29);
             this.panel4.Controls.Add(this.metroLabel30);
             this.panel4.Controls.Add(this.TEXTBOX_saleTax);
-            this.panel4.Controls.Add(this.salex_TaxAddd);
+            this.panel4.Controls.Add(this.sales_TaxAdd);
             this.panel4.Location = new System.Drawing.Point(10, 10);
             this.panel4.Size = new System.Drawing.Size(350, 120);
             // 
@@ -1026,12 +1026,12 @@ namespace WindowsFormsApplication1
             this.TEXTBOX_saleTax.Location = new System.Drawing.Point(100, 40);
             this.TEXTBOX_saleTax.Size = new System.Drawing.Size(100, 23);
             // 
-            // salex_TaxAddd
+            // sales_TaxAdd
             // 
-            this.salex_TaxAddd.Location = new System.Drawing.Point(100, 75);
-            this.salex_TaxAddd.Size = new System.Drawing.Size(100, 28);
-            this.salex_TaxAddd.Text = "Add";
-            this.salex_TaxAddd.Click += new System.EventHandler(this.salex_TaxAddd_Click);
+            this.sales_TaxAdd.Location = new System.Drawing.Point(100, 75);
+            this.sales_TaxAdd.Size = new System.Drawing.Size(100, 28);
+            this.sales_TaxAdd.Text = "Add";
+            this.sales_TaxAdd.Click += new System.EventHandler(this.sales_TaxAdd_Click);
             // 
             // sales_taxGrid
             // 
@@ -1100,7 +1100,7 @@ namespace WindowsFormsApplication1
             this.productSubPage.Controls.Add(this.btn_productAdd);
             this.productSubPage.Controls.Add(this.label_productDetailInStock);
             this.productSubPage.Controls.Add(this.dataGridView1);
-            this.productSubPage.Controls.Add(this.userGridViewRefresh);
+            this.productSubPage.Controls.Add(this.productGridViewRefresh);
             this.productSubPage.Text = "Product";
             // 
             // compSubPage
@@ -1128,7 +1128,7 @@ namespace WindowsFormsApplication1
             this.userSubPage.Controls.Add(this.metroLabel6);
             this.userSubPage.Controls.Add(this.email_userText);
             this.userSubPage.Controls.Add(this.metroLabel7);
-            this.userSubPage.Controls.Add(this.pass_usetText);
+            this.userSubPage.Controls.Add(this.pass_userText);
             this.userSubPage.Controls.Add(this.metroLabel8);
             this.userSubPage.Controls.Add(this.contact_userText);
             this.userSubPage.Controls.Add(this.add_userBtn);
@@ -1257,12 +1257,12 @@ namespace WindowsFormsApplication1
             // 
             this.p_qty.HeaderText = "In stock";
             // 
-            // userGridViewRefresh
+            // productGridViewRefresh
             // 
-            this.userGridViewRefresh.Location = new System.Drawing.Point(420, 500);
-            this.userGridViewRefresh.Size = new System.Drawing.Size(100, 28);
-            this.userGridViewRefresh.Text = "Refresh";
-            this.userGridViewRefresh.Click += new System.EventHandler(this.userGridViewRefresh_Click);
+            this.productGridViewRefresh.Location = new System.Drawing.Point(420, 500);
+            this.productGridViewRefresh.Size = new System.Drawing.Size(100, 28);
+            this.productGridViewRefresh.Text = "Refresh";
+            this.productGridViewRefresh.Click += new System.EventHandler(this.productGridViewRefresh_Click);
             // 
             // label_compInsert
             // 
@@ -1400,11 +1400,11 @@ namespace WindowsFormsApplication1
             this.metroLabel7.Location = new System.Drawing.Point(10, 109);
             this.metroLabel7.Text = "Password";
             // 
-            // pass_usetText
+            // pass_userText
             // 
-            this.pass_usetText.Location = new System.Drawing.Point(130, 106);
-            this.pass_usetText.PasswordChar = '*';
-            this.pass_usetText.Size = new System.Drawing.Size(250, 23);
+            this.pass_userText.Location = new System.Drawing.Point(130, 106);
+            this.pass_userText.PasswordChar = '*';
+            this.pass_userText.Size = new System.Drawing.Size(250, 23);
             // 
             // metroLabel8
             // 
@@ -1476,7 +1476,7 @@ namespace WindowsFormsApplication1
             // metroTabPage1
             // 
             this.metroTabPage1.Controls.Add(this.metroLabel11);
-            this.metroTabPage1.Controls.Add(this.Radio_searchyByID);
+            this.metroTabPage1.Controls.Add(this.Radio_SearchByID);
             this.metroTabPage1.Controls.Add(this.Radio_SearchByName);
             this.metroTabPage1.Controls.Add(this.Radio_SearchByBarcode);
             this.metroTabPage1.Controls.Add(this.metroPanel3);
@@ -1513,11 +1513,11 @@ namespace WindowsFormsApplication1
             this.metroLabel11.Location = new System.Drawing.Point(10, 10);
             this.metroLabel11.Text = "Find a product by";
             // 
-            // Radio_searchyByID
+            // Radio_SearchByID
             // 
-            this.Radio_searchyByID.Location = new System.Drawing.Point(140, 6);
-            this.Radio_searchyByID.Size = new System.Drawing.Size(70, 24);
-            this.Radio_searchyByID.Text = "ID";
+            this.Radio_SearchByID.Location = new System.Drawing.Point(140, 6);
+            this.Radio_SearchByID.Size = new System.Drawing.Size(70, 24);
+            this.Radio_SearchByID.Text = "ID";
             // 
             // Radio_SearchByName
             // 

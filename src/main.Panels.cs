@@ -321,7 +321,7 @@ namespace WindowsFormsApplication1
 
          }
 
-         private void concession_textBorad_Click(object sender, EventArgs e)
+         private void concession_textBox_Click(object sender, EventArgs e)
          {
 
          }
@@ -351,10 +351,10 @@ namespace WindowsFormsApplication1
                  temp_load();
                  Dash_addToList();
                  dataGridView2.Rows.Clear();
-                 orignal_price.Text = "0";
+                 original_price.Text = "0";
                  after_concession.Text = "0";
-                 concession_textBorad.Text = "0";
-                 dash_Textox_ProductSearh.Text = "";
+                 concession_textBox.Text = "0";
+                 dash_Textbox_ProductSearch.Text = "";
                  dash_quantity_ofProducts.Text = "";
                  Dash_total_load();
              }
@@ -537,7 +537,7 @@ namespace WindowsFormsApplication1
              MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(SolledSearch, conn);
              cmd.Parameters.AddWithValue("@start", datepickstart.Text);
-             cmd.Parameters.AddWithValue("@end", timepickend.Text);
+             cmd.Parameters.AddWithValue("@end", datepickend.Text);
              cmd.CommandTimeout = 60;
              try
              {
@@ -788,7 +788,7 @@ namespace WindowsFormsApplication1
          private void addtoList_SearchBtn()
          {
              string psearch = "";
-             if (Radio_searchyByID.Checked)
+             if (Radio_SearchByID.Checked)
              {
                  // Only products of the current company (idComp) that have an instock row are
                  // found. If no radio button is checked, psearch stays empty and the command fails
@@ -926,7 +926,7 @@ namespace WindowsFormsApplication1
              refresh_myWishlist();
          }
 
-         private void salex_TaxAddd_Click(object sender, EventArgs e)
+         private void sales_TaxAdd_Click(object sender, EventArgs e)
          {
              // added new tax to list
 

@@ -273,7 +273,7 @@ namespace WindowsFormsApplication1
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@c_id", idComp);
-            cmd.Parameters.AddWithValue("@barcode", dash_Textox_ProductSearh.Text);
+            cmd.Parameters.AddWithValue("@barcode", dash_Textbox_ProductSearch.Text);
             try
             {
                 con.Open();
@@ -301,7 +301,7 @@ namespace WindowsFormsApplication1
                         pr_date = rd.GetString(8);
                         pr_qty=rd.GetString(2);
 
-                        orignal_price.Text = pr_price;
+                        original_price.Text = pr_price;
                     }
                 }
             }
@@ -330,7 +330,7 @@ namespace WindowsFormsApplication1
             dash_Grid_addList.Rows[dex].Cells[4].Value = pr_date;
             c.Date = pr_date;
             dash_Grid_addList.Rows[dex].Cells[5].Value = dash_quantity_ofProducts.Text;
-            c.Quntity = dash_quantity_ofProducts.Text;
+            c.Quantity = dash_quantity_ofProducts.Text;
             dash_Grid_addList.Rows[dex].Cells[6].Value = text_tradeofferPCS.Text;
             c.To_pcs = text_tradeofferPCS.Text;
             dash_Grid_addList.Rows[dex].Cells[7].Value = text_tradeofferRS.Text;
@@ -377,8 +377,8 @@ namespace WindowsFormsApplication1
             dash_Grid_addList.Rows[dex].Cells[9].Value = n1;
             c.Total = n1.ToString();
 
-            dash_Grid_addList.Rows[dex].Cells[10].Value = orignal_price.Text;
-            c.Original_price = orignal_price.Text;
+            dash_Grid_addList.Rows[dex].Cells[10].Value = original_price.Text;
+            c.Original_price = original_price.Text;
             print_values.Add(c);
 
         }

@@ -53,7 +53,7 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroButton grid_refreshIn ;
         private MetroFramework .Controls .MetroButton add_userBtn ;
         private MetroFramework .Controls .MetroTextBox contact_userText ;
-        private MetroFramework .Controls .MetroTextBox pass_usetText ;
+        private MetroFramework .Controls .MetroTextBox pass_userText ;
         private MetroFramework .Controls .MetroTextBox email_userText ;
         private MetroFramework .Controls .MetroLabel metroLabel8 ;
         private MetroFramework .Controls .MetroLabel metroLabel7 ;
@@ -70,7 +70,7 @@ namespace WindowsFormsApplication1
         private System .Windows .Forms .DataGridViewTextBoxColumn p_price ;
         private System .Windows .Forms .DataGridViewTextBoxColumn p_expDate ;
         private System .Windows .Forms .DataGridViewTextBoxColumn p_qty ;
-        private MetroFramework .Controls .MetroButton userGridViewRefresh ;
+        private MetroFramework .Controls .MetroButton productGridViewRefresh ;
         private MetroFramework .Controls .MetroLabel label_insertanyProductinStock ;
         private MetroFramework .Controls .MetroLabel label_productDetailInStock ;
         private MetroFramework .Controls .MetroButton btn_productAdd ;
@@ -127,7 +127,7 @@ namespace WindowsFormsApplication1
         private System .Windows .Forms .DataGridViewTextBoxColumn sp_price ;
         private System .Windows .Forms .DataGridViewTextBoxColumn sp_qty ;
         private MetroFramework .Controls .MetroButton dash_btn_productSearch ;
-        private MetroFramework .Controls .MetroTextBox dash_Textox_ProductSearh ;
+        private MetroFramework .Controls .MetroTextBox dash_Textbox_ProductSearch ;
         private MetroFramework .Controls .MetroLabel dash_productBarcodeText ;
         private MetroFramework .Controls .MetroLabel dash_label_addproGrid ;
         private System .Windows .Forms .DataGridView dash_Grid_addList ;
@@ -139,9 +139,9 @@ namespace WindowsFormsApplication1
         private System .Windows .Forms .Panel panel3 ;
         private MetroFramework .Controls .MetroLabel after_concession ;
         private MetroFramework .Controls .MetroLabel metroLabel13 ;
-        private MetroFramework .Controls .MetroLabel orignal_price ;
+        private MetroFramework .Controls .MetroLabel original_price ;
         private MetroFramework .Controls .MetroLabel metroLabel14 ;
-        private MetroFramework .Controls .MetroTextBox concession_textBorad ;
+        private MetroFramework .Controls .MetroTextBox concession_textBox ;
         private MetroFramework .Controls .MetroLabel metroLabel15 ;
         private MetroFramework .Controls .MetroTextBox dash_quantity_ofProducts ;
         private MetroFramework .Controls .MetroLabel metroLabel16 ;
@@ -216,7 +216,7 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroPanel metroPanel2 ;
         private MetroFramework .Controls .MetroButton Btn_refresh ;
         private RadioButton Radio_SearchByBarcode ;
-        private RadioButton Radio_searchyByID ;
+        private RadioButton Radio_SearchByID ;
         private RadioButton Radio_SearchByName ;
         private Button button1 ;
         private MetroFramework .Controls .MetroTile tile_deleteSomeProduct ;
@@ -243,7 +243,7 @@ namespace WindowsFormsApplication1
         private DataGridViewTextBoxColumn tax_value ;
         private DataGridViewTextBoxColumn tax_date ;
         private Panel panel4 ;
-        private MetroFramework .Controls .MetroButton salex_TaxAddd ;
+        private MetroFramework .Controls .MetroButton sales_TaxAdd ;
         private MetroFramework .Controls .MetroLabel metroLabel30 ;
         private MetroFramework .Controls .MetroTextBox TEXTBOX_saleTax ;
         private MetroFramework .Controls .MetroLabel metroLabel29 ;
@@ -255,7 +255,7 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroTabPage admin_configure ;
         private MetroFramework .Controls .MetroDateTime datepickstart ;
         private MetroFramework .Controls .MetroLabel metroLabel35 ;
-        private MetroFramework .Controls .MetroDateTime timepickend ;
+        private MetroFramework .Controls .MetroDateTime datepickend ;
         private MetroFramework .Controls .MetroTabControl metroTabControl3 ;
         private MetroFramework .Controls .MetroTabPage metroTabPage5 ;
         private MetroFramework .Controls .MetroButton REFRESH_gridview ;
@@ -327,13 +327,13 @@ namespace WindowsFormsApplication1
             userDetailGridView (  );
             ProductGridView (  );
             count_minimum_products (  );
-            Radio_searchyByID.Checked =true ;
+            Radio_SearchByID.Checked =true ;
         }
         void temp_load ( )
         {
-            int org =int .Parse ( orignal_price .Text ) ;
+            int org =int .Parse ( original_price .Text ) ;
             int main =org ;
-            int conc = int .Parse ( concession_textBorad .Text ) ;
+            int conc = int .Parse ( concession_textBox .Text ) ;
             main =main *conc /100;
             main =org -main ;
             after_concession .Text =main +"" ;
@@ -438,7 +438,7 @@ namespace WindowsFormsApplication1
             MySqlCommand myCommand =new MySqlCommand ( q , myCon ) ;
             myCommand .Parameters .AddWithValue ( "@u_name" , name_userText .Text ) ;
             myCommand .Parameters .AddWithValue ( "@u_email" , email_userText .Text ) ;
-            myCommand .Parameters .AddWithValue ( "@u_pass" , Login .hash_password ( pass_usetText .Text ) ) ;
+            myCommand .Parameters .AddWithValue ( "@u_pass" , Login .hash_password ( pass_userText .Text ) ) ;
             myCommand .Parameters .AddWithValue ( "@u_contact" , contact_userText .Text ) ;
             myCommand.CommandTimeout =60 ;
             try
@@ -536,7 +536,7 @@ namespace WindowsFormsApplication1
             myCon .Close (  ) ;
         }
 
-        private void userGridViewRefresh_Click ( object sender , EventArgs e )
+        private void productGridViewRefresh_Click ( object sender , EventArgs e )
         {
             ProductGridView (  );
         }

@@ -31,7 +31,7 @@ namespace Tests
                 var m = ui.Login();
                 Type(m, "name_userText", "Bob");
                 Type(m, "email_userText", "bob@shop.local");
-                Type(m, "pass_usetText", "pw");
+                Type(m, "pass_userText", "pw");
                 Type(m, "contact_userText", "0301");
                 Click(m, "add_userBtn");
                 Click(m, "userGridRefresh_btn");

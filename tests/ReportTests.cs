@@ -36,7 +36,7 @@ namespace Tests
                     + "('3','Salt',30,'9/30/2026',1,1,0,0),('4','Tea',40,'12/10/2026',1,1,0,0)");
                 var m = ui.Login();
                 Get<DateTimePicker>(m, "datepickstart").Value = new DateTime(2026, 9, 1);
-                Get<DateTimePicker>(m, "timepickend").Value = new DateTime(2026, 12, 9);
+                Get<DateTimePicker>(m, "datepickend").Value = new DateTime(2026, 12, 9);
                 Click(m, "ReportLOADBtn");
                 Assert.Equal(new[] { new[] { "1", "1", "Soap", "10", "12/5/2026", "1", "2", "0", "0" }, new[] { "3", "3", "Salt", "30", "9/30/2026", "1", "1", "0", "0" } },
                     Rows(m, "ReportLOGGridView"));
@@ -68,7 +68,7 @@ namespace Tests
                 foreach (string tax in new[] { "5", "10" })
                 {
                     Type(m, "TEXTBOX_saleTax", tax);
-                    Click(m, "salex_TaxAddd");
+                    Click(m, "sales_TaxAdd");
                 }
                 string today = DateTime.Now.ToString("M/d/yyyy");
                 Assert.Equal(new[] { "new TAX added", "new TAX added" }, ui.Messages);

@@ -9,9 +9,9 @@ namespace Tests
     {
         internal static void AddToCart(WindowsFormsApplication1.main m, string barcode, string qty, string concession = "0", string pcs = "0", string rs = "0")
         {
-            Type(m, "dash_Textox_ProductSearh", barcode);
+            Type(m, "dash_Textbox_ProductSearch", barcode);
             Click(m, "dash_btn_productSearch");
-            Type(m, "concession_textBorad", concession);
+            Type(m, "concession_textBox", concession);
             Type(m, "dash_quantity_ofProducts", qty);
             Type(m, "text_tradeofferPCS", pcs);
             Type(m, "text_tradeofferRS", rs);
@@ -26,10 +26,10 @@ namespace Tests
                 string id = Product("111", "Soap", 150, 50);
                 Sql("insert into sales_tax(tax,tax_date) values(1,'1/1/2026'),(5,'2/1/2026')");
                 var m = ui.Login();
-                Type(m, "dash_Textox_ProductSearh", "111");
+                Type(m, "dash_Textbox_ProductSearch", "111");
                 Click(m, "dash_btn_productSearch");
                 Assert.Equal(new[] { new[] { "111", "Soap", "150", "50" } }, Rows(m, "dataGridView2"));
-                Assert.Equal("150", Text(m, "orignal_price"));
+                Assert.Equal("150", Text(m, "original_price"));
                 Click(m, "dash_btn_gotoCon");
                 Assert.Equal(new[] { "Please Enter Quantity Before Proceed!" }, ui.Messages);
                 Assert.Empty(Rows(m, "dash_Grid_addList"));

@@ -42,7 +42,7 @@ namespace Tests
             {
                 string id = Product("333", "Tea", 100, 10);
                 var m = ui.Login();
-                foreach (var by in new[] { new[] { "Radio_SearchByName", "Tea" }, new[] { "Radio_SearchByBarcode", "333" }, new[] { "Radio_searchyByID", id } })
+                foreach (var by in new[] { new[] { "Radio_SearchByName", "Tea" }, new[] { "Radio_SearchByBarcode", "333" }, new[] { "Radio_SearchByID", id } })
                 {
                     Click(m, by[0]);
                     Type(m, "search_Bar_addtoList", by[1]);
@@ -111,7 +111,7 @@ namespace Tests
                 Assert.Equal(id + " 50", shown);
                 Assert.Equal(new[] { "Removed! 45 left in stock" }, ui.Messages);
                 Assert.Equal("45", Sql("select s_qty from instock"));
-                Click(m, "userGridViewRefresh");
+                Click(m, "productGridViewRefresh");
                 Assert.Equal("45", Rows(m, "dataGridView1")[0][4]);
             }
         }
