@@ -226,7 +226,7 @@ namespace WindowsFormsApplication1
 
         // COMPANY REMOVE PANEL
 
-         private void search_companyToDelGonnaDel()
+         private void delete_company()
          {
              string cmsgdelete;
              cmsgdelete = "delete from `company` where `c_id`=@c_id";
@@ -262,7 +262,7 @@ namespace WindowsFormsApplication1
 
 
         // USER REMOVE
-         private void search_userToDelGonnaDel()
+         private void delete_user()
          {
              string cmsgdelete;
              cmsgdelete = "delete from `user` where `u_id`=@u_id";
@@ -299,7 +299,7 @@ namespace WindowsFormsApplication1
 
          private void deleteBtnComp_Click(object sender, EventArgs e)
          {
-             search_companyToDelGonnaDel();
+             delete_company();
              comp_gridViewSearch.Rows.Clear();
              comp_nametoTextDel.Text = "";
          }
@@ -311,7 +311,7 @@ namespace WindowsFormsApplication1
 
          private void tile_userRemove_Click(object sender, EventArgs e)
          {
-             search_userToDelGonnaDel();
+             delete_user();
              user_searchDataGridView.Rows.Clear();
              text_userRemoval.Text = "";
          }
@@ -409,30 +409,30 @@ namespace WindowsFormsApplication1
              for (int i = 0; i < dash_Grid_addList.Rows.Count; i++)
              {
                  String id = dash_Grid_addList.Rows[i].Cells[0].Value.ToString();
-                 String p_name = dash_Grid_addList.Rows[i].Cells[1].Value.ToString();
-                 String p_cname = dash_Grid_addList.Rows[i].Cells[2].Value.ToString();
-                 String p_quantity = dash_Grid_addList.Rows[i].Cells[3].Value.ToString();
+                 String p_barcode = dash_Grid_addList.Rows[i].Cells[1].Value.ToString();
+                 String p_name = dash_Grid_addList.Rows[i].Cells[2].Value.ToString();
+                 String p_price = dash_Grid_addList.Rows[i].Cells[3].Value.ToString();
                  // The sale date is saved as M/d/yyyy text. The date-range report reads this same
                  // text back as a date.
                  String p_date = DateTime.Now.ToString("M/d/yyyy");
-                 String fromStock = dash_Grid_addList.Rows[i].Cells[5].Value.ToString();
-                 String p_quantity_sold = dash_Grid_addList.Rows[i].Cells[6].Value.ToString();
-                 String p_price_selling = dash_Grid_addList.Rows[i].Cells[7].Value.ToString();
-                 String p_total = dash_Grid_addList.Rows[i].Cells[8].Value.ToString();
+                 String p_quantity = dash_Grid_addList.Rows[i].Cells[5].Value.ToString();
+                 String to_pcs = dash_Grid_addList.Rows[i].Cells[6].Value.ToString();
+                 String to_rs = dash_Grid_addList.Rows[i].Cells[7].Value.ToString();
+                 String p_tax = dash_Grid_addList.Rows[i].Cells[8].Value.ToString();
                  String buyingprice = dash_Grid_addList.Rows[i].Cells[10].Value.ToString();
                  // The stock is read again for every row, so two rows for the same product each
                  // subtract from what the previous row left behind.
-                 int? qty_to_sub_86 = getMeQuantity_(id);
-                 int total_sold_quantity = int.Parse(p_quantity_sold);
-                 total_sold_quantity = int.Parse(fromStock) + total_sold_quantity;
-                 qty_to_sub_86 = qty_to_sub_86 - total_sold_quantity;
+                 int? stock_qty = getMeQuantity_(id);
+                 int total_sold_quantity = int.Parse(to_pcs);
+                 total_sold_quantity = int.Parse(p_quantity) + total_sold_quantity;
+                 stock_qty = stock_qty - total_sold_quantity;
                  // The new quantity is sent even when it is below zero. Nothing here stops selling
                  // more than is in stock. When the stock could not be read, it is left as it is.
-                 if (qty_to_sub_86 != null)
-                     Dash_quantity(dash_Grid_addList, id, qty_to_sub_86.ToString());
-                 // This fills print_values, which final_print is given below. It has to run before
-                 // the dialog opens and before print_values is cleared.
-                 add_Solled_GridView(dash_Grid_addList, p_name, p_cname, p_quantity, p_date, total_sold_quantity.ToString(), p_quantity_sold, p_price_selling, p_total, buyingprice);
+                 if (stock_qty != null)
+                     Dash_quantity(dash_Grid_addList, id, stock_qty.ToString());
+                 // This writes the sale to solled. print_values, which final_print is given below,
+                 // was filled by Dash_addToList when the row was added.
+                 add_Solled(dash_Grid_addList, p_barcode, p_name, p_price, p_date, total_sold_quantity.ToString(), to_pcs, to_rs, p_tax, buyingprice);
              }
 
              // ShowDialog blocks, so the cart and the totals are reset only after the receipt
@@ -440,15 +440,16 @@ namespace WindowsFormsApplication1
              final_print obj_print = new final_print(print_values, customer_Name.Text, paidby.Text, dash_label_totalPrice.Text, dash_label_totalItems.Text);
              obj_print.ShowDialog();
              
-             // The labels are set back to "0" and p and total_i to 0 so the next sale starts fresh.
+             // The labels are set back to "0" and total_price and total_items to 0 so the next
+             // sale starts fresh.
              print_values.Clear();
              dash_Grid_addList.Rows.Clear();
              dash_label_totalItems.Text = "0";
              dash_label_totalPrice.Text = "0";
              customer_Name.Text = "";
              paidby.Text = "";
-             p = 0;
-             total_i = 0;
+             total_price = 0;
+             total_items = 0;
          }
 
          private void clearList_Click(object sender, EventArgs e)
@@ -457,8 +458,8 @@ namespace WindowsFormsApplication1
              dash_Grid_addList.Rows.Clear();
              dash_label_totalItems.Text = "0";
              dash_label_totalPrice.Text = "0";
-             p = 0;
-             total_i = 0;
+             total_price = 0;
+             total_items = 0;
              customer_Name.Text = "";
              paidby.Text = "";
          }
@@ -525,10 +526,10 @@ namespace WindowsFormsApplication1
          private void ReportLOADBtn_Click(object sender, EventArgs e)
          {
              ReportLOGGridView.Rows.Clear();
-             refresh_Load_MyChart();
+             refresh_salesLog();
          }
 
-         private void refresh_Load_MyChart()
+         private void refresh_salesLog()
          {
              string SolledSearch;
              // The picker Text values are sent as strings. The range is inclusive at both ends,
@@ -889,13 +890,12 @@ namespace WindowsFormsApplication1
          private void tile_deleteSomeProduct_Click_1(object sender, EventArgs e)
          {
              int row = 0;
-             string p_price = "";
+             string stock_qty = "";
              string productID = "";
-             // Cell 4 holds the stock quantity, not the price, and that value is what gets passed
-             // as p_price. Row 0 must exist.
-             p_price = addtoList_GridView.Rows[row].Cells[4].Value.ToString();
+             // Cell 4 holds the stock quantity. Row 0 must exist.
+             stock_qty = addtoList_GridView.Rows[row].Cells[4].Value.ToString();
              productID = addtoList_GridView.Rows[row].Cells[0].Value.ToString();
-             deleted_some obj_one = new deleted_some(p_price, productID,connectionString);
+             deleted_some obj_one = new deleted_some(stock_qty, productID,connectionString);
              obj_one.ShowDialog();
              // The dialog is modal, so the list is cleared only after deleted_some closes.
              ProductShowInDelGridView.Rows.Clear();

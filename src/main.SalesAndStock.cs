@@ -86,7 +86,7 @@ namespace WindowsFormsApplication1
              
         }
         /// <summary>
-        /// Reads column 5 of the first user row for _id_. It returns an empty string when the user
+        /// Reads column 5 of the first user row for idUser. It returns an empty string when the user
         /// is missing or the query fails.
         /// </summary>
         private String read_admin_manager()
@@ -96,7 +96,7 @@ namespace WindowsFormsApplication1
             MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
-            cmd.Parameters.AddWithValue("@u_id", _id_);
+            cmd.Parameters.AddWithValue("@u_id", idUser);
 
             try
             {
@@ -365,13 +365,13 @@ namespace WindowsFormsApplication1
             
             // Only the paid pieces go into the price. The trade-offer rupee amount is subtracted
             // after tax. Example: 200 + 12 - 5 = 207.
-            float names = price2+ i_tax;
-            float nameOffer = float.Parse(text_tradeofferRS.Text);
-            names -= nameOffer;
+            float total = price2+ i_tax;
+            float offer_rs = float.Parse(text_tradeofferRS.Text);
+            total -= offer_rs;
 
             // Rounds up to a whole amount, so 206.4 becomes 207. Dash_total_load depends on this
             // cell holding an int.
-            int n1 = (int)Math.Ceiling(names);
+            int n1 = (int)Math.Ceiling(total);
 
 
             dash_Grid_addList.Rows[dex].Cells[9].Value = n1;
@@ -384,8 +384,8 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Adds the current row's total and quantity to the running sums p and total_i. Calling it
-        /// twice for the same row counts that row twice.
+        /// Adds the current row's total and quantity to the running sums total_price and
+        /// total_items. Calling it twice for the same row counts that row twice.
         /// </summary>
         private void Dash_total_load()
         {
@@ -396,15 +396,15 @@ namespace WindowsFormsApplication1
                 // a decimal or empty value throws here and neither sum changes.
                 int tot = int.Parse(total_add);
                 int quan = int.Parse(quantity);
-                p += tot;
+                total_price += tot;
 
                 MessageBox.Show("Quantity of Product :: " + quan);
 
 
-                total_i += quan;
+                total_items += quan;
 
-                dash_label_totalPrice.Text = p.ToString();
-                dash_label_totalItems.Text = total_i.ToString();
+                dash_label_totalPrice.Text = total_price.ToString();
+                dash_label_totalItems.Text = total_items.ToString();
             }catch(Exception ex)
             {
                 MessageBox.Show("DASH TOTAL LOAD :: "+ex.Message);
@@ -448,7 +448,7 @@ namespace WindowsFormsApplication1
 
             return qty;
         }
-        private void add_Solled_GridView(DataGridView dgv, String barcode, String name, String price, String date, String qunty,String pc,String rs,String tax,String Orgprice)
+        private void add_Solled(DataGridView dgv, String barcode, String name, String price, String date, String qunty,String pc,String rs,String tax,String Orgprice)
         {
 
             
@@ -546,13 +546,13 @@ namespace WindowsFormsApplication1
         /// Returns column 6 of the last product matching the barcode, or 0 when there is no match
         /// or the query fails.
         /// </summary>
-        private int getme_originalprice(String id) {
+        private int getme_originalprice(String barcode) {
             int value = 0;
             string q = "select * from `product` where `p_barcode`=@barcode";
             MySqlConnection con = new MySqlConnection(connectionString);
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
-            cmd.Parameters.AddWithValue("@barcode", id);
+            cmd.Parameters.AddWithValue("@barcode", barcode);
             try
             {
                 con.Open();
@@ -576,7 +576,7 @@ namespace WindowsFormsApplication1
         /// Replaces s_qty with the given value rather than subtracting from it. The caller must
         /// pass the new remaining quantity, and every InStock row of that product is set to it.
         /// </summary>
-        private void Dash_quantity(DataGridView dgv, String idok, String quantity)
+        private void Dash_quantity(DataGridView dgv, String id, String quantity)
         {
             
 
@@ -587,7 +587,7 @@ namespace WindowsFormsApplication1
             MySqlCommand cmd = new MySqlCommand(q, con);
             cmd.CommandTimeout = 60;
             cmd.Parameters.AddWithValue("@s_qty", quantity);
-            cmd.Parameters.AddWithValue("@s_p_id", idok);
+            cmd.Parameters.AddWithValue("@s_p_id", id);
 
             try
             {

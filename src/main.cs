@@ -12,10 +12,10 @@ namespace WindowsFormsApplication1
         string connectionString ;
         private string uniqueID ;
         string del_ProductID ;
-        private string sec ;
-        private int _id_ ;
+        private string role ;
+        private int idUser ;
         private int idComp ;
-        private int qty, dex, p ;
+        private int qty, dex, total_price ;
         private string pr_id ;
         private string pr_barcode ;
         private string pr_name ;
@@ -147,7 +147,7 @@ namespace WindowsFormsApplication1
         private MetroFramework .Controls .MetroLabel metroLabel16 ;
 
 
-        private int total_i = 0 ;
+        private int total_items = 0 ;
         private string[] addtoList = new string[5] ;
         private System.Drawing .Printing .PrintDocument printDocument1 ;
         private MetroFramework .Controls .MetroTextBox paidby ;
@@ -282,12 +282,12 @@ namespace WindowsFormsApplication1
             idComp =comp ;
             InitializeComponent (  ) ;
             comp_label .Text =comboCompany ;
-            _id_ =id ;
-            search_User (_id_);
+            idUser =id ;
+            search_User (idUser);
             highlight_panel .Width =20 +comp_label.Width;
             welcomePanel .Width =20 +welcome.Width +name.Width ;
-            sec =read_admin_manager (  ) ;
-            if ( sec =="admin" )
+            role =read_admin_manager (  ) ;
+            if ( role =="admin" )
             {
                 metroTabControl3 .Visible =true ;
                 panel5 .Visible =false ;
@@ -332,11 +332,11 @@ namespace WindowsFormsApplication1
         void temp_load ( )
         {
             int org =int .Parse ( original_price .Text ) ;
-            int main =org ;
+            int price =org ;
             int conc = int .Parse ( concession_textBox .Text ) ;
-            main =main *conc /100;
-            main =org -main ;
-            after_concession .Text =main +"" ;
+            price =price *conc /100;
+            price =org -price ;
+            after_concession .Text =price +"" ;
         }
         void insert_comp ( )
         {
