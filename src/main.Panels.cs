@@ -890,11 +890,9 @@ namespace WindowsFormsApplication1
          private void tile_deleteSomeProduct_Click_1(object sender, EventArgs e)
          {
              int row = 0;
-             string stock_qty = "";
-             string productID = "";
              // Cell 4 holds the stock quantity. Row 0 must exist.
-             stock_qty = addtoList_GridView.Rows[row].Cells[4].Value.ToString();
-             productID = addtoList_GridView.Rows[row].Cells[0].Value.ToString();
+             string stock_qty = addtoList_GridView.Rows[row].Cells[4].Value.ToString();
+             string productID = addtoList_GridView.Rows[row].Cells[0].Value.ToString();
              deleted_some obj_one = new deleted_some(stock_qty, productID,connectionString);
              obj_one.ShowDialog();
              // The dialog is modal, so the list is cleared only after deleted_some closes.
@@ -930,14 +928,13 @@ namespace WindowsFormsApplication1
          {
              // added new tax to list
 
-             string datetime = (this.dateNtime).Text;
              string psearch;
              psearch = "insert into `sales_tax`(`tax`,`tax_date`) values(@tax, @tax_date);";
              MySqlConnection conn = new MySqlConnection(connectionString);
              MySqlCommand cmd = new MySqlCommand(psearch, conn);
              // The tax is stored as typed, and the grid is reloaded only when the insert succeeds.
              cmd.Parameters.AddWithValue("@tax", TEXTBOX_saleTax.Text);
-             cmd.Parameters.AddWithValue("@tax_date", datetime);
+             cmd.Parameters.AddWithValue("@tax_date", dateNtime.Text);
              cmd.CommandTimeout = 60;
              try
              {
@@ -946,7 +943,6 @@ namespace WindowsFormsApplication1
                  MyReader2 = cmd.ExecuteReader();
                  if (MyReader2.HasRows)
                  {
-                     int row = 0;
                      while (MyReader2.Read())
                      {
                      }

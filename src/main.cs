@@ -580,9 +580,7 @@ namespace WindowsFormsApplication1
         }
         private void btn_productAdd_Click ( object sender , EventArgs e )
         {
-            string val =this .text_pbarcode .Text ;
-            int x =this .isAlreadyInserted ( val );
-            if ( x ==1 )
+            if ( isAlreadyInserted ( text_pbarcode .Text ) ==1 )
             {
                 MessageBox .Show ( "Product Already Found in Database!" );
             }
